@@ -1,0 +1,12 @@
+// Stand-in of Android's Context (Mono.Android); see README.md.
+using System;
+using Android.Runtime;
+
+namespace Android.Content
+{
+    public partial class Context : Java.Lang.Object
+    {
+        public Context() { }
+        protected Context(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in of Android's Canvas (Mono.Android); see README.md.
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics
+{
+    public partial class Canvas : Java.Lang.Object
+    {
+        public Canvas() { }
+        protected Canvas(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}
