@@ -12,7 +12,7 @@ namespace Java.Interop
         static readonly object gate = new object();
         static readonly Dictionary<IntPtr, object> objects = new Dictionary<IntPtr, object>();
         static readonly Dictionary<object, IntPtr> handles = new Dictionary<object, IntPtr>(ReferenceEqualityComparer.Instance);
-        static readonly Dictionary<IntPtr, Java.Lang.Object> peers = new Dictionary<IntPtr, Java.Lang.Object>();
+        static readonly Dictionary<IntPtr, Android.Runtime.IJavaObject> peers = new Dictionary<IntPtr, Android.Runtime.IJavaObject>();
         static long next = 0x10000;
 
         /// <summary>The handle of a Java object; a new one on its first pass. Null gives IntPtr.Zero.</summary>
@@ -45,16 +45,17 @@ namespace Java.Interop
         }
 
         /// <summary>The C# object that speaks for the handle's Java object, if one has been made.</summary>
-        public static Java.Lang.Object GetPeer(IntPtr handle)
+        public static Android.Runtime.IJavaObject GetPeer(IntPtr handle)
         {
             lock (gate)
                 return peers.TryGetValue(handle, out var p) ? p : null;
         }
 
-        internal static void SetPeer(IntPtr handle, Java.Lang.Object peer)
+        /// <summary>Makes the first C# object given for a handle its peer; later wrappers do not replace it.</summary>
+        internal static void SetPeer(IntPtr handle, Android.Runtime.IJavaObject peer)
         {
             lock (gate)
-                peers[handle] = peer;
+                peers.TryAdd(handle, peer);
         }
     }
 }

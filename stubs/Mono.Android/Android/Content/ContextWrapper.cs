@@ -1,5 +1,6 @@
 // Stand-in of Android's ContextWrapper (Mono.Android); see README.md.
 using System;
+using Android.App;
 using Android.Runtime;
 
 namespace Android.Content
@@ -8,5 +9,7 @@ namespace Android.Content
     {
         public ContextWrapper() { }
         protected ContextWrapper(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public Context BaseContext => AppProcess.Application;
     }
 }

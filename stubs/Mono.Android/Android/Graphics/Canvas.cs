@@ -1,4 +1,4 @@
-// Stand-in of Android's Canvas (Mono.Android); see README.md.
+// Stand-in of Android's Canvas (Mono.Android); see README.md. It draws nothing.
 using System;
 using Android.Runtime;
 
@@ -8,5 +8,7 @@ namespace Android.Graphics
     {
         public Canvas() { }
         protected Canvas(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public void DrawBitmap(Bitmap bitmap, Matrix matrix, Paint paint) { }
     }
 }

@@ -2,12 +2,19 @@
 using System;
 using Android.Content;
 using Android.Runtime;
+using Android.Util;
+using Android.Views;
 
 namespace Android.Widget
 {
-    public partial class LinearLayout : Android.Views.ViewGroup
+    public partial class LinearLayout : ViewGroup
     {
         public LinearLayout(Context context) : base(context) { }
+        public LinearLayout(Context context, IAttributeSet attrs) : base(context) { }
         protected LinearLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public Orientation Orientation { get; set; }
     }
+
+    public enum Orientation { Horizontal = 0, Vertical = 1 }
 }

@@ -144,7 +144,7 @@ namespace Org.Mapsforge.Map.Layer.Labels
             global::System.Collections.Generic.IList<Org.Mapsforge.Core.Mapelements.MapElementContainer> __ret = __this.GetVisibleItems (p0, p1);
             // The result is marshalled to a new local reference for Java to own. A null list goes
             // back as a null handle.
-            return Android.Runtime.JavaList<Org.Mapsforge.Core.Mapelements.MapElementContainer>.ToLocalJniHandle(__ret);
+            return global::Android.Runtime.JavaList<Org.Mapsforge.Core.Mapelements.MapElementContainer>.ToLocalJniHandle(__ret);
         }
 
         IntPtr id_getVisibleItems_Lorg_mapsforge_core_model_Tile_Lorg_mapsforge_core_model_Tile_;

@@ -8,7 +8,7 @@ namespace Org.Mapsforge.Map.Layer.Overlay
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='org.mapsforge.map.layer.overlay']/class[@name='Circle']"
     [global::Android.Runtime.Register("org/mapsforge/map/layer/overlay/Circle", DoNotGenerateAcw = true)]
-    public partial class Circle : global::Org.Mapsforge.Map.Layer.Overlay.Layer
+    public partial class Circle : global::Org.Mapsforge.Map.Layer.Layer
     {
         /// <summary>
         /// Filled in lazily by FindClass and then kept for every later call. It stays zero until

@@ -1,0 +1,54 @@
+using System;
+using Android.Runtime;
+
+namespace Org.Mapsforge.Map.Layer.Download.Tilesource {
+
+	[Register ("org/mapsforge/map/layer/download/tilesource/TileSource", "", "Org.Mapsforge.Map.Layer.Download.Tilesource.ITileSourceInvoker")]
+	public partial interface ITileSource : IJavaObject {
+	}
+
+	[global::Android.Runtime.Register ("org/mapsforge/map/layer/download/tilesource/TileSource", DoNotGenerateAcw=true)]
+	internal class ITileSourceInvoker : global::Java.Lang.Object, ITileSource {
+		static IntPtr java_class_ref = JNIEnv.FindClass ("org/mapsforge/map/layer/download/tilesource/TileSource");
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ITileSourceInvoker); }
+		}
+
+		IntPtr class_ref;
+
+		public static ITileSource GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<ITileSource> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "org.mapsforge.map.layer.download.tilesource.TileSource"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ITileSourceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+	}
+
+}

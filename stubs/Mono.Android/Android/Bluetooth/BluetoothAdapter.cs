@@ -1,0 +1,151 @@
+// Stand-in of Android's Bluetooth API (Mono.Android): the default adapter is on and lists the bonded
+// devices the host gave it (the receiver stand-in); an RFCOMM socket's streams carry bytes to and
+// from the device. Discovery finds no new device.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+
+namespace Android.Bluetooth
+{
+    public enum Bond { None = 10, Bonding = 11, Bonded = 12 }
+
+    public sealed partial class BluetoothAdapter : Java.Lang.Object
+    {
+        public const string ActionRequestEnable = "android.bluetooth.adapter.action.REQUEST_ENABLE";
+        public const string ActionDiscoveryStarted = "android.bluetooth.adapter.action.DISCOVERY_STARTED";
+        public const string ActionDiscoveryFinished = "android.bluetooth.adapter.action.DISCOVERY_FINISHED";
+
+        readonly List<BluetoothDevice> bonded = new List<BluetoothDevice>();
+
+        internal BluetoothAdapter() { }
+
+        public static BluetoothAdapter DefaultAdapter { get; internal set; } = new BluetoothAdapter();
+
+        public bool IsEnabled => true;
+        public bool IsDiscovering { get; private set; }
+        public string Name => "Android host stand-in";
+        public ICollection<BluetoothDevice> BondedDevices { get { lock (bonded) return bonded.ToArray(); } }
+
+        public bool StartDiscovery()
+        {
+            IsDiscovering = true;
+            AppProcess.SendBroadcast(new Intent(ActionDiscoveryStarted));
+            Looper.MainLooper.PostDelayed(CancelDiscoveryNow, 2000);
+            return true;
+        }
+
+        public bool CancelDiscovery()
+        {
+            if (IsDiscovering)
+                CancelDiscoveryNow();
+            return true;
+        }
+
+        void CancelDiscoveryNow()
+        {
+            if (!IsDiscovering)
+                return;
+            IsDiscovering = false;
+            AppProcess.SendBroadcast(new Intent(ActionDiscoveryFinished));
+        }
+
+        /// <summary>Pairs a device (the host does this).</summary>
+        internal void AddBonded(BluetoothDevice device) { lock (bonded) bonded.Add(device); }
+    }
+
+    public sealed partial class BluetoothDevice : Java.Lang.Object
+    {
+        public const string ActionFound = "android.bluetooth.device.action.FOUND";
+        public const string ActionBondStateChanged = "android.bluetooth.device.action.BOND_STATE_CHANGED";
+        public const string ExtraDevice = "android.bluetooth.device.extra.DEVICE";
+        public const string ExtraBondState = "android.bluetooth.device.extra.BOND_STATE";
+        public const string ExtraPreviousBondState = "android.bluetooth.device.extra.PREVIOUS_BOND_STATE";
+
+        internal readonly DeviceLink Link = new DeviceLink();
+
+        internal BluetoothDevice(string name, string address)
+        {
+            Name = name;
+            Address = address;
+        }
+
+        public string Name { get; }
+        public string Address { get; }
+        public Bond BondState => Bond.Bonded;
+
+        public bool CreateBond() => false;
+
+        public BluetoothSocket CreateRfcommSocketToServiceRecord(Java.Util.UUID uuid) => new BluetoothSocket(this);
+
+        public override string ToString() => Address;
+    }
+
+    public sealed partial class BluetoothSocket : Java.Lang.Object
+    {
+        readonly BluetoothDevice device;
+
+        internal BluetoothSocket(BluetoothDevice device)
+        {
+            this.device = device;
+            InputStream = new LinkStream(device.Link, true);
+            OutputStream = new LinkStream(device.Link, false);
+        }
+
+        public BluetoothDevice RemoteDevice => device;
+        public bool IsConnected { get; private set; }
+        public Stream InputStream { get; }
+        public Stream OutputStream { get; }
+
+        public void Connect()
+        {
+            device.Link.Open();
+            IsConnected = true;
+        }
+
+        public void Close()
+        {
+            IsConnected = false;
+            device.Link.Close();
+        }
+
+        /// <summary>One direction of the socket over the device's link; a read waits for data and gives 0 once closed.</summary>
+        class LinkStream : Stream
+        {
+            readonly DeviceLink link;
+            readonly bool input;
+
+            public LinkStream(DeviceLink link, bool input)
+            {
+                this.link = link;
+                this.input = input;
+            }
+
+            public override bool CanRead => input;
+            public override bool CanWrite => !input;
+            public override bool CanSeek => false;
+            public override long Length => throw new NotSupportedException();
+            public override long Position { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
+            public override void Flush() { }
+            public override long Seek(long offset, SeekOrigin origin) => throw new NotSupportedException();
+            public override void SetLength(long value) => throw new NotSupportedException();
+
+            public override int Read(byte[] buffer, int offset, int count)
+            {
+                if (!link.IsOpen)
+                    throw new Java.IO.IOException("bt socket closed, read return: -1");
+                return link.Read(buffer, offset, count, -1);
+            }
+
+            public override void Write(byte[] buffer, int offset, int count)
+            {
+                if (!link.IsOpen)
+                    throw new Java.IO.IOException("Broken pipe");
+                link.Write(buffer, offset, count);
+            }
+        }
+    }
+}

@@ -1,0 +1,105 @@
+// Stand-in of Android's USB host API (Mono.Android): UsbManager lists the devices the host attached
+// (the receiver stand-in); a connection's bulk transfers carry bytes to and from the device.
+using System;
+using System.Collections.Generic;
+using Android.OS;
+using Android.Runtime;
+
+namespace Android.Hardware.Usb
+{
+    public partial class UsbManager : Java.Lang.Object
+    {
+        public const string ActionUsbDeviceAttached = "android.hardware.usb.action.USB_DEVICE_ATTACHED";
+        public const string ActionUsbDeviceDetached = "android.hardware.usb.action.USB_DEVICE_DETACHED";
+        public const string ExtraDevice = "device";
+        public const string ExtraPermissionGranted = "permission";
+
+        readonly Dictionary<string, UsbDevice> devices = new Dictionary<string, UsbDevice>();
+
+        public UsbManager() { }
+        protected UsbManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public IDictionary<string, UsbDevice> DeviceList { get { lock (devices) return new Dictionary<string, UsbDevice>(devices); } }
+
+        public bool HasPermission(UsbDevice device) => true;
+
+        public UsbDeviceConnection OpenDevice(UsbDevice device)
+        {
+            device.Link.Open();
+            return new UsbDeviceConnection(device);
+        }
+
+        /// <summary>Plugs a device in (the host does this).</summary>
+        internal void Attach(UsbDevice device) { lock (devices) devices[device.DeviceName] = device; }
+    }
+
+    public partial class UsbDevice : Java.Lang.Object
+    {
+        internal readonly DeviceLink Link = new DeviceLink();
+        readonly UsbInterface usbInterface = new UsbInterface();
+
+        internal UsbDevice(string deviceName, int vendorId, int productId, int deviceId)
+        {
+            DeviceName = deviceName;
+            VendorId = vendorId;
+            ProductId = productId;
+            DeviceId = deviceId;
+        }
+        protected UsbDevice(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public string DeviceName { get; }
+        public int VendorId { get; }
+        public int ProductId { get; }
+        public int DeviceId { get; }
+        public int InterfaceCount => 1;
+        public UsbInterface GetInterface(int index) => usbInterface;
+        public override string ToString() => "UsbDevice[mName=" + DeviceName + ",mVendorId=" + VendorId + ",mProductId=" + ProductId + "]";
+    }
+
+    public partial class UsbInterface : Java.Lang.Object
+    {
+        readonly UsbEndpoint[] endpoints = { new UsbEndpoint(UsbAddressing.In), new UsbEndpoint(UsbAddressing.Out) };
+
+        internal UsbInterface() { }
+        protected UsbInterface(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public int EndpointCount => endpoints.Length;
+        public UsbEndpoint GetEndpoint(int index) => endpoints[index];
+    }
+
+    public partial class UsbEndpoint : Java.Lang.Object
+    {
+        internal UsbEndpoint(UsbAddressing direction) { Direction = direction; }
+        protected UsbEndpoint(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public UsbAddressing Direction { get; }
+        public UsbAddressing Type => UsbAddressing.XferBulk;
+    }
+
+    public enum UsbAddressing { Out = 0, XferBulk = 2, In = 128 }
+
+    public partial class UsbDeviceConnection : Java.Lang.Object
+    {
+        readonly UsbDevice device;
+
+        internal UsbDeviceConnection(UsbDevice device) { this.device = device; }
+        protected UsbDeviceConnection(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public bool ClaimInterface(UsbInterface intf, bool force) => true;
+
+        public int BulkTransfer(UsbEndpoint endpoint, byte[] buffer, int length, int timeout) =>
+            BulkTransfer(endpoint, buffer, 0, length, timeout);
+
+        public int BulkTransfer(UsbEndpoint endpoint, byte[] buffer, int offset, int length, int timeout)
+        {
+            if (!device.Link.IsOpen)
+                return -1;
+            if (endpoint.Direction == UsbAddressing.In)
+                return device.Link.Read(buffer, offset, length, timeout);
+            device.Link.Write(buffer, offset, length);
+            return length;
+        }
+
+        public void Close() => device.Link.Close();
+    }
+}

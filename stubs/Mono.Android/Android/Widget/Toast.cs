@@ -1,0 +1,27 @@
+// Stand-in of Android's Toast (Mono.Android): Show prints "Toast: text" on the console.
+using System;
+using Android.Content;
+using Android.Runtime;
+
+namespace Android.Widget
+{
+    public enum ToastLength { Short = 0, Long = 1 }
+
+    public partial class Toast : Java.Lang.Object
+    {
+        /// <summary>Where shown toasts go; the host's console by default.</summary>
+        internal static Action<string> Shown = text => Console.WriteLine("Toast: " + text);
+        string text;
+
+        public Toast(Context context) { }
+        protected Toast(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public ToastLength Duration { get; set; }
+
+        public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast(context) { text = text, Duration = duration };
+        public static Toast MakeText(Context context, int resId, ToastLength duration) => MakeText(context, context.GetString(resId), duration);
+
+        public void SetText(string s) => text = s;
+        public void Show() => Shown(text);
+    }
+}
