@@ -108,8 +108,9 @@ namespace GpsChipConfigurator
 
         private void BtnDisconnect_Click(object sender, EventArgs e)
         {
-            MySocket.Close();
-            MySocket.Dispose();
+            MySocket?.Close();
+            MySocket?.Dispose();
+            MySocket = null;
             btnDisconnect.Enabled = false;
             OnConnectDisconnect.Invoke(false);
         }
@@ -161,7 +162,7 @@ namespace GpsChipConfigurator
         /// </summary>
         public void SendData(byte[] data)
         {
-            MySocket.OutputStream.WriteAsync(data, 0, data.Length);
+            MySocket?.OutputStream.WriteAsync(data, 0, data.Length);
         }
 
         private void InitializeBluetooth()

@@ -463,9 +463,9 @@ namespace GpsChipConfigurator
       if (_mainActivity != null)
       {
         // The fragment positions in the adapter are fixed indexes. They must match the adapter's
-        // order.
-        frmtNmea = (FragmentNMEA)_mainActivity.fragmentAdapter.GetItem(5);
-        frmUbx = (FragmentUBX)_mainActivity.fragmentAdapter.GetItem(6);
+        // order: 0 main, 1 map, 2 satellites, 3 NMEA, 4 UBX.
+        frmtNmea = (FragmentNMEA)_mainActivity.fragmentAdapter.GetItem(3);
+        frmUbx = (FragmentUBX)_mainActivity.fragmentAdapter.GetItem(4);
         frmMap = (FragmentMap)_mainActivity.fragmentAdapter.GetItem(1);
         frmView = (FragmentView)_mainActivity.fragmentAdapter.GetItem(2);
       }
@@ -478,6 +478,7 @@ namespace GpsChipConfigurator
       Spinner spinnersSerialSelection = (Spinner)view.FindViewById(Resource.Id.spinnersSerialSelection);
       adapterSerial = new SerialPortAdapter(Activity.ApplicationContext, Activity);
       spinnersSerialSelection.Adapter = adapterSerial;
+      _ = PopulateListAsync(true);
 
 
       ArrayAdapter adaptersspeed = ArrayAdapter.CreateFromResource(
@@ -933,20 +934,14 @@ namespace GpsChipConfigurator
     }
 
     /// <summary>
-    /// The device list is filled off the UI thread. The detach receiver is registered in OnResume
-    /// and unregistered in OnPause.
+    /// The device list is filled once OnCreateView has made its adapter. The detach receiver is
+    /// registered in OnResume and unregistered in OnPause.
     /// </summary>
     public override void OnCreate(Bundle savedInstanceState)
     {
       base.OnCreate(savedInstanceState);
 
       usbManager = Activity.GetSystemService(Context.UsbService) as UsbManager;
-
-
-      Task.Run(async () =>
-      {
-        await PopulateListAsync(true);
-      });
 
       detachedReceiver = new UsbDeviceDetachedReceiver(this);
 
@@ -1092,7 +1087,7 @@ namespace GpsChipConfigurator
         catch (Exception ex2)
         {
           string error = ex2.InnerException == null ? ex2.Message : ex2.InnerException.Message;
-          ShowMessage(ex2.Message, "Error");
+          ShowMessage(error, "Error");
         }
       }
       else
@@ -1268,8 +1263,7 @@ namespace GpsChipConfigurator
     /// <summary>
     /// Checks an NMEA sentence against its checksum: the XOR of every character after the leading
     /// '$' up to '*', compared with the hex value that follows '*'. Sentences without '*' are
-    /// rejected. A parsed value of 0 is also rejected, which includes the case where the text after
-    /// '*' does not parse as hex.
+    /// rejected, and so are those whose text after '*' does not parse as hex.
     /// </summary>
     bool CheckChekSum(string msg)
     {
@@ -1280,8 +1274,7 @@ namespace GpsChipConfigurator
       {
         // The text after '*' still holds the trailing "\n". It is parsed as a number style, so
         // that it tolerates the surrounding whitespace.
-        int.TryParse(msg.Substring(index_chh + 1), System.Globalization.NumberStyles.HexNumber, null, out ochh);
-        if (ochh == 0)
+        if (!int.TryParse(msg.Substring(index_chh + 1), System.Globalization.NumberStyles.HexNumber, null, out ochh))
           return false;
         res = msg.Substring(0, msg.IndexOf('*')); ;
       }

@@ -94,6 +94,12 @@ namespace GpsChipConfigurator
 			// aapt resource value: 0x7f070003
 			public const int gz_value = 2131165187;
 			
+			// aapt resource value: 0x7f070004
+			public const int array_hz = 2131165188;
+			
+			// aapt resource value: 0x7f070005
+			public const int array_speeds = 2131165189;
+			
 			static Array()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -212,6 +218,12 @@ namespace GpsChipConfigurator
 			
 			// aapt resource value: 0x7f020019
 			public const int zoom_out = 2130837529;
+			
+			// aapt resource value: 0x7f02001a
+			public const int aslocation = 2130837530;
+			
+			// aapt resource value: 0x7f02001b
+			public const int aslocationtrace = 2130837531;
 			
 			static Drawable()
 			{
@@ -664,6 +676,171 @@ namespace GpsChipConfigurator
 			// aapt resource value: 0x7f09006c
 			public const int ubxText = 2131296364;
 			
+			// aapt resource value: 0x7f090092
+			public const int CheckBoxCheckAll = 2131296402;
+			
+			// aapt resource value: 0x7f090093
+			public const int CheckBoxIsUseManualPosition = 2131296403;
+			
+			// aapt resource value: 0x7f090094
+			public const int CheckBoxRemainConfig = 2131296404;
+			
+			// aapt resource value: 0x7f090095
+			public const int EditTextAltitude = 2131296405;
+			
+			// aapt resource value: 0x7f090096
+			public const int EditTextGeoidSep = 2131296406;
+			
+			// aapt resource value: 0x7f090097
+			public const int EditTextLatitude = 2131296407;
+			
+			// aapt resource value: 0x7f090098
+			public const int EditTextLongitude = 2131296408;
+			
+			// aapt resource value: 0x7f090099
+			public const int ListBoxCategories = 2131296409;
+			
+			// aapt resource value: 0x7f09009a
+			public const int NMEA_PlayPause = 2131296410;
+			
+			// aapt resource value: 0x7f09009b
+			public const int Progress1 = 2131296411;
+			
+			// aapt resource value: 0x7f09009c
+			public const int SeekBar1 = 2131296412;
+			
+			// aapt resource value: 0x7f09009d
+			public const int allNMEAtv = 2131296413;
+			
+			// aapt resource value: 0x7f09009e
+			public const int allUBXtv = 2131296414;
+			
+			// aapt resource value: 0x7f09009f
+			public const int btnBluetooth = 2131296415;
+			
+			// aapt resource value: 0x7f0900a0
+			public const int btnConfigure = 2131296416;
+			
+			// aapt resource value: 0x7f0900a1
+			public const int btnMockLocation = 2131296417;
+			
+			// aapt resource value: 0x7f0900a2
+			public const int btnNTRIPCfg = 2131296418;
+			
+			// aapt resource value: 0x7f0900a3
+			public const int btnNmeaConfiguration = 2131296419;
+			
+			// aapt resource value: 0x7f0900a4
+			public const int btnOpen = 2131296420;
+			
+			// aapt resource value: 0x7f0900a5
+			public const int btnResetToDefault = 2131296421;
+			
+			// aapt resource value: 0x7f0900a6
+			public const int btnSaveConfiguration = 2131296422;
+			
+			// aapt resource value: 0x7f0900a7
+			public const int btnSleep = 2131296423;
+			
+			// aapt resource value: 0x7f0900a8
+			public const int btnUbxConfiguration = 2131296424;
+			
+			// aapt resource value: 0x7f0900a9
+			public const int btnwakeUp = 2131296425;
+			
+			// aapt resource value: 0x7f0900aa
+			public const int button_Cancel = 2131296426;
+			
+			// aapt resource value: 0x7f0900ab
+			public const int button_Ok = 2131296427;
+			
+			// aapt resource value: 0x7f0900ac
+			public const int button_Test_Ntrip_Settings = 2131296428;
+			
+			// aapt resource value: 0x7f0900ad
+			public const int button_abort_Ntrip = 2131296429;
+			
+			// aapt resource value: 0x7f0900ae
+			public const int button_cancel_Ntrip = 2131296430;
+			
+			// aapt resource value: 0x7f0900af
+			public const int button_ok = 2131296431;
+			
+			// aapt resource value: 0x7f0900b0
+			public const int button_ok_Ntrip = 2131296432;
+			
+			// aapt resource value: 0x7f0900b1
+			public const int button_setUBXCfgGnss = 2131296433;
+			
+			// aapt resource value: 0x7f0900b2
+			public const int checkBoxOfflineMap = 2131296434;
+			
+			// aapt resource value: 0x7f0900b3
+			public const int editTextAdress = 2131296435;
+			
+			// aapt resource value: 0x7f0900b4
+			public const int editTextMapPath = 2131296436;
+			
+			// aapt resource value: 0x7f0900b5
+			public const int editTextPassword = 2131296437;
+			
+			// aapt resource value: 0x7f0900b6
+			public const int editTextPort = 2131296438;
+			
+			// aapt resource value: 0x7f0900b7
+			public const int editTextUsername = 2131296439;
+			
+			// aapt resource value: 0x7f0900b8
+			public const int listViewGnssCfg = 2131296440;
+			
+			// aapt resource value: 0x7f0900b9
+			public const int mapview = 2131296441;
+			
+			// aapt resource value: 0x7f0900ba
+			public const int scrollViewNMEA = 2131296442;
+			
+			// aapt resource value: 0x7f0900bb
+			public const int scrollViewUBX = 2131296443;
+			
+			// aapt resource value: 0x7f0900bc
+			public const int spinnerPoints = 2131296444;
+			
+			// aapt resource value: 0x7f0900bd
+			public const int spinnersHz = 2131296445;
+			
+			// aapt resource value: 0x7f0900be
+			public const int spinnersSerialSelection = 2131296446;
+			
+			// aapt resource value: 0x7f0900bf
+			public const int spinnersSpeed = 2131296447;
+			
+			// aapt resource value: 0x7f0900c0
+			public const int tab1UBXCfgGnss = 2131296448;
+			
+			// aapt resource value: 0x7f0900c1
+			public const int tabhostUBX1 = 2131296449;
+			
+			// aapt resource value: 0x7f0900c2
+			public const int text1 = 2131296450;
+			
+			// aapt resource value: 0x7f0900c3
+			public const int textViewCount = 2131296451;
+			
+			// aapt resource value: 0x7f0900c4
+			public const int textViewProblem = 2131296452;
+			
+			// aapt resource value: 0x7f0900c5
+			public const int textViewVersionName = 2131296453;
+			
+			// aapt resource value: 0x7f0900c6
+			public const int textView_ext = 2131296454;
+			
+			// aapt resource value: 0x7f0900c7
+			public const int textView_hw = 2131296455;
+			
+			// aapt resource value: 0x7f0900c8
+			public const int textView_sw = 2131296456;
+			
 			static Id()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -730,6 +907,39 @@ namespace GpsChipConfigurator
 			
 			// aapt resource value: 0x7f030011
 			public const int UbxCategoryDialog = 2130903057;
+			
+			// aapt resource value: 0x7f030012
+			public const int UBXCfgGnss = 2130903058;
+			
+			// aapt resource value: 0x7f030013
+			public const int dialog_preferences = 2130903059;
+			
+			// aapt resource value: 0x7f030014
+			public const int fragmant_main = 2130903060;
+			
+			// aapt resource value: 0x7f030015
+			public const int fragment_about = 2130903061;
+			
+			// aapt resource value: 0x7f030016
+			public const int fragment_configure_ntrip = 2130903062;
+			
+			// aapt resource value: 0x7f030017
+			public const int fragment_map = 2130903063;
+			
+			// aapt resource value: 0x7f030018
+			public const int fragment_nmea = 2130903064;
+			
+			// aapt resource value: 0x7f030019
+			public const int fragment_nmea_categories_dialog = 2130903065;
+			
+			// aapt resource value: 0x7f03001a
+			public const int fragment_ubx = 2130903066;
+			
+			// aapt resource value: 0x7f03001b
+			public const int list_item_category = 2130903067;
+			
+			// aapt resource value: 0x7f03001c
+			public const int support_simple_spinner_dropdown_item = 2130903068;
 			
 			static Layout()
 			{

@@ -2,7 +2,7 @@ using Android.Content;
 using Android.Content.PM;
 using Android.Graphics;
 using Android.Views;
-using Osmdroid.Config;
+using Org.Osmdroid.Config;
 using Osmdroid.Util;
 using Osmdroid.Views;
 using Osmdroid.Views.Overlay;

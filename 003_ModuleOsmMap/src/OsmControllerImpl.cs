@@ -81,6 +81,7 @@ namespace ModuleOsmMap
             this.posIconDrawable = OsmPositionMarker;
             this.posIconStopDrawable = OsmPositionStopMarker;
             this.osmMapView = osmMapView;
+            osmMapView.Zoom += OsmMapView_Zoom;
             this.FieldWidth = fieldwidth;
             this.activity = activity;
 
@@ -399,8 +400,8 @@ namespace ModuleOsmMap
             try
             {
                 var zoom = osmMapView.ZoomLevel;
-                // Uses the center longitude where TileSystem.GroundResolution expects a latitude.
-                var resolution = TileSystem.GroundResolution(osmMapView.MapCenter.Longitude, zoom);
+                // Ground resolution at the map centre's latitude.
+                var resolution = TileSystem.GroundResolution(osmMapView.MapCenter.Latitude, zoom);
                 var pixfield = (float)Math.Max(FieldWidth / resolution, 1);
                 return pixfield * 1.04f;
             }

@@ -14,19 +14,15 @@ namespace Android.App
     public partial class Activity : Android.Content.ContextWrapper
     {
         internal readonly List<Dialog> Dialogs = new List<Dialog>();
-        internal IMenu OptionsMenu;
+        internal Menu OptionsMenu;
         FragmentManager fragmentManager;
 
         public Activity() { }
         protected Activity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public Application Application => AppProcess.Application;
-        public Intent Intent { get; set; }
-        public string Title { get; set; }
-        public bool IsFinishing { get; private set; }
         public FragmentManager FragmentManager => fragmentManager ??= new FragmentManager(this);
         public LayoutInflater LayoutInflater => new LayoutInflater(this);
-        public MenuInflater MenuInflater => new MenuInflater(this);
 
         /// <summary>The view set by SetContentView.</summary>
         internal View ContentView { get; private set; }
@@ -34,12 +30,9 @@ namespace Android.App
         internal Dialog TopDialog { get { lock (Dialogs) return Dialogs.LastOrDefault(); } }
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
-        protected virtual void OnStart() { }
         protected virtual void OnResume() { }
         protected virtual void OnPause() { }
-        protected virtual void OnStop() { }
         protected virtual void OnDestroy() { }
-        protected virtual void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data) { }
         public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
         public virtual bool OnPrepareOptionsMenu(IMenu menu) => true;
         public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
@@ -60,22 +53,9 @@ namespace Android.App
             else looper.Post(action);
         }
 
-        public void InvalidateOptionsMenu() => RunOnUiThread(CreateOptionsMenu);
+        public void Finish() => RunOnUiThread(() => AppProcess.Finish(this));
 
-        public void StartActivityForResult(Intent intent, int requestCode) =>
-            AppProcess.Post(() => OnActivityResult(requestCode, Result.Ok, null));
-
-        public void Finish()
-        {
-            IsFinishing = true;
-            RunOnUiThread(() => AppProcess.Finish(this));
-        }
-
-        internal void PerformCreate()
-        {
-            OnCreate(null);
-            OnStart();
-        }
+        internal void PerformCreate() => OnCreate(null);
 
         internal void PerformResume()
         {
@@ -91,11 +71,7 @@ namespace Android.App
             OnPause();
         }
 
-        internal void PerformStop()
-        {
-            FragmentManager.MoveTo(FragmentManager.Created);
-            OnStop();
-        }
+        internal void PerformStop() => FragmentManager.MoveTo(FragmentManager.Created);
 
         internal void PerformDestroy()
         {

@@ -1,5 +1,5 @@
 // Part of the Android stand-in (no Android counterpart): the app's process. It holds what Android's
-// system keeps for the app: the Application, the activity stack, the registered receivers, the
+// system keeps for the app: the Application, its activities, the registered receivers, the
 // running services, the system services and the app's data folder. The host resets it per start.
 using System;
 using System.Collections.Generic;
@@ -20,7 +20,6 @@ namespace Android.App
         {
             public Service Service;
             public IBinder Binder;
-            public bool Started;
             public readonly List<IServiceConnection> Connections = new List<IServiceConnection>();
         }
 
@@ -32,7 +31,6 @@ namespace Android.App
         public static string DataDir;
         public static string PackageName = "app";
         public static string VersionName = "1.0";
-        public static int VersionCode = 1;
         public static readonly Resources Resources = new Resources();
         public static readonly AssetManager Assets = new AssetManager();
         public static readonly ContentResolver ContentResolver = new ContentResolver();
@@ -54,7 +52,6 @@ namespace Android.App
                 var root = XDocument.Load(manifest).Root;
                 PackageName = (string)root.Attribute("package") ?? PackageName;
                 VersionName = (string)root.Attribute(android + "versionName") ?? VersionName;
-                VersionCode = (int?)root.Attribute(android + "versionCode") ?? VersionCode;
             }
         }
 
@@ -91,7 +88,6 @@ namespace Android.App
                         Context.UsbService => new Android.Hardware.Usb.UsbManager(),
                         Context.AppOpsService => new AppOpsManager(),
                         Context.LocationService => new Android.Locations.LocationManager(),
-                        Context.InputMethodService => new Android.Views.InputMethods.InputMethodManager(),
                         _ => null,
                     };
                     systemServices[name] = service;
@@ -122,7 +118,7 @@ namespace Android.App
                 Post(() => r.Receiver.OnReceive(r.Context, intent));
         }
 
-        static ServiceRecord Running(Context context, Type type, bool create)
+        static ServiceRecord Running(Type type, bool create)
         {
             lock (services)
             {
@@ -137,7 +133,7 @@ namespace Android.App
 
         public static bool BindService(Context context, Intent intent, IServiceConnection conn, Bind flags)
         {
-            var record = Running(context, intent.Component, flags.HasFlag(Bind.AutoCreate));
+            var record = Running(intent.Component, flags.HasFlag(Bind.AutoCreate));
             if (record == null)
                 return false;
             if (record.Binder == null)
@@ -156,21 +152,12 @@ namespace Android.App
                         StopIfIdle(entry.Key, entry.Value);
         }
 
-        public static ComponentName StartService(Context context, Intent intent)
-        {
-            var record = Running(context, intent.Component, true);
-            record.Started = true;
-            Post(() => record.Service.OnStartCommand(intent, StartCommandFlags.None, 1));
-            return new ComponentName(context, intent.Component);
-        }
-
         public static bool StopService(Intent intent)
         {
             lock (services)
             {
                 if (!services.TryGetValue(intent.Component, out var record))
                     return false;
-                record.Started = false;
                 StopIfIdle(intent.Component, record);
                 return true;
             }
@@ -178,39 +165,27 @@ namespace Android.App
 
         static void StopIfIdle(Type type, ServiceRecord record)
         {
-            if (record.Started || record.Connections.Count > 0)
+            if (record.Connections.Count > 0)
                 return;
             services.Remove(type);
-            if (record.Binder != null)
-                record.Service.OnUnbind(null);
             record.Service.OnDestroy();
         }
 
-        /// <summary>Creates the activity the intent names and brings it to the front, as Android does.</summary>
-        public static void StartActivity(Intent intent) => Post(() => Launch(intent.Component, intent));
-
-        /// <summary>On the UI thread: pauses the current activity, creates the new one and resumes it.</summary>
-        public static Activity Launch(Type type, Intent intent = null)
+        /// <summary>On the UI thread: creates the activity and resumes it.</summary>
+        public static Activity Launch(Type type)
         {
-            var previous = TopActivity;
-            previous?.PerformPause();
             var activity = (Activity)Activator.CreateInstance(type);
-            activity.Intent = intent ?? new Intent(Application, type);
             lock (Activities) Activities.Add(activity);
             activity.PerformCreate();
             activity.PerformResume();
-            previous?.PerformStop();
             return activity;
         }
 
-        /// <summary>On the UI thread: ends the activity; the one below it, if any, comes back.</summary>
+        /// <summary>On the UI thread: ends the activity.</summary>
         public static void Finish(Activity activity)
         {
-            bool top = activity == TopActivity;
             lock (Activities) Activities.Remove(activity);
             activity.PerformPause();
-            if (top)
-                TopActivity?.PerformResume();
             activity.PerformStop();
             activity.PerformDestroy();
         }

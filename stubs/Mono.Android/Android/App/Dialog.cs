@@ -26,11 +26,9 @@ namespace Android.App
 
         public void SetTitle(string title) => Title = title;
         public void SetContentView(View view) => ContentView = view;
-        public void SetContentView(int layoutResID) => ContentView = new LayoutInflater(Context).Inflate(layoutResID, null);
         public void SetCancelable(bool flag) => cancelable = flag;
         public void SetCanceledOnTouchOutside(bool cancel) { }
         public View FindViewById(int id) => ContentView?.FindViewById(id);
-        public T FindViewById<T>(int id) where T : View => FindViewById(id) as T;
 
         public virtual void Show()
         {
@@ -56,8 +54,6 @@ namespace Android.App
             }
             Dismissed?.Invoke();
         }
-
-        public void Hide() => Dismiss();
 
         public void Cancel()
         {
@@ -110,7 +106,6 @@ namespace Android.App
             public Builder SetView(View view) { dialog.ContentView = view; return this; }
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) => Button(DialogButtonType.Positive, text, handler);
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) => Button(DialogButtonType.Negative, text, handler);
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) => Button(DialogButtonType.Neutral, text, handler);
             public AlertDialog Create() => dialog;
 
             public AlertDialog Show()
@@ -134,41 +129,24 @@ namespace Android.App
         protected DialogFragment(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public Dialog Dialog { get; private set; }
-        public bool Cancelable { get; set; } = true;
 
         public virtual Dialog OnCreateDialog(Bundle savedInstanceState) => new Dialog(Activity);
-        public virtual void OnDismiss(IDialogInterface dialog) { }
 
-        public void Show(FragmentManager manager, string tag) => AppProcess.Post(() => manager.Add(this, null, tag));
-
-        public void Dismiss() => Dialog?.Dismiss();
+        /// <summary>Adds the fragment later, as Android commits the transaction; it shows its dialog once started.</summary>
+        public void Show(FragmentManager manager, string tag) => AppProcess.Post(() => manager.Add(this, null));
 
         internal override void PerformCreate()
         {
-            OnAttach(Activity);
             OnCreate(null);
-            Dialog = OnCreateDialog(null);
-            var view = OnCreateView(Activity.LayoutInflater, null, null);
-            if (view != null)
-            {
-                Dialog.SetContentView(view);
-                OnViewCreated(view, null);
-            }
-            Dialog.SetCancelable(Cancelable);
-            var dialog = Dialog;
+            var dialog = Dialog = OnCreateDialog(null);
+            dialog.SetCancelable(true);
             dialog.Dismissed = () =>
             {
                 dialog.Dismissed = null;
-                OnDismiss(dialog);
                 Activity?.FragmentManager.Remove(this);
             };
-            OnActivityCreated(null);
         }
 
-        internal override void PerformStart()
-        {
-            OnStart();
-            Dialog.Show();
-        }
+        internal override void PerformStart() => Dialog.Show();
     }
 }

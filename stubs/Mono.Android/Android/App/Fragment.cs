@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
-using Android.Content.Res;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
@@ -15,42 +14,29 @@ namespace Android.App
     {
         internal int State;
         internal ViewGroup Container;
-        internal string Tag;
 
         public Fragment() { }
         protected Fragment(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public Activity Activity { get; internal set; }
-        public Context Context => Activity;
         public FragmentManager FragmentManager => Activity?.FragmentManager;
-        public Resources Resources => Activity.Resources;
         public View View { get; private set; }
-        public bool IsAdded => Activity != null;
         public bool IsResumed => State == FragmentManager.Resumed;
-        public bool IsVisible => IsAdded && View != null;
 
-        public virtual void OnAttach(Context context) { }
         public virtual void OnCreate(Bundle savedInstanceState) { }
         public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
         public virtual void OnViewCreated(View view, Bundle savedInstanceState) { }
-        public virtual void OnActivityCreated(Bundle savedInstanceState) { }
-        public virtual void OnStart() { }
         public virtual void OnResume() { }
         public virtual void OnPause() { }
-        public virtual void OnStop() { }
-        public virtual void OnDestroyView() { }
         public virtual void OnDestroy() { }
-        public virtual void OnDetach() { }
         public virtual void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data) { }
 
+        /// <summary>Bluetooth is on in the stand-in, so a request to enable it ends at once with Ok.</summary>
         public void StartActivityForResult(Intent intent, int requestCode) =>
             AppProcess.Post(() => OnActivityResult(requestCode, Result.Ok, null));
 
-        public string GetString(int resId) => Resources.GetString(resId);
-
         internal virtual void PerformCreate()
         {
-            OnAttach(Activity);
             OnCreate(null);
             View = OnCreateView(Activity.LayoutInflater, Container, null);
             if (View != null)
@@ -59,19 +45,9 @@ namespace Android.App
                     Container.AddView(View);
                 OnViewCreated(View, null);
             }
-            OnActivityCreated(null);
         }
 
-        internal virtual void PerformStart() => OnStart();
-        internal virtual void PerformStop() => OnStop();
-
-        internal virtual void PerformDestroy()
-        {
-            if (View != null)
-                OnDestroyView();
-            OnDestroy();
-            OnDetach();
-        }
+        internal virtual void PerformStart() { }
     }
 
     public partial class FragmentManager : Java.Lang.Object
@@ -84,12 +60,8 @@ namespace Android.App
         internal FragmentManager(Activity activity) { this.activity = activity; }
         protected FragmentManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public IList<Fragment> Fragments { get { lock (fragments) return fragments.ToList(); } }
-
-        public Fragment FindFragmentByTag(string tag) { lock (fragments) return fragments.FirstOrDefault(f => f.Tag == tag); }
-
         /// <summary>Adds the fragment, with its view in the container if given, and brings it to the activity's state.</summary>
-        internal void Add(Fragment fragment, ViewGroup container, string tag)
+        internal void Add(Fragment fragment, ViewGroup container)
         {
             lock (fragments)
             {
@@ -98,7 +70,6 @@ namespace Android.App
                 fragments.Add(fragment);
             }
             fragment.Container = container;
-            fragment.Tag = tag;
             fragment.Activity = activity;
             Move(fragment, state);
         }
@@ -114,7 +85,9 @@ namespace Android.App
         internal void MoveTo(int newState)
         {
             state = newState;
-            foreach (var f in Fragments)
+            List<Fragment> all;
+            lock (fragments) all = fragments.ToList();
+            foreach (var f in all)
                 Move(f, newState);
         }
 
@@ -124,8 +97,8 @@ namespace Android.App
             if (f.State < Started && target >= Started) { f.State = Started; f.PerformStart(); }
             if (f.State < Resumed && target >= Resumed) { f.State = Resumed; f.OnResume(); }
             if (f.State > Started && target <= Started) { f.State = Started; f.OnPause(); }
-            if (f.State > Created && target <= Created) { f.State = Created; f.PerformStop(); }
-            if (f.State > Initializing && target <= Initializing) { f.State = Initializing; f.PerformDestroy(); f.Activity = null; }
+            if (f.State > Created && target <= Created) f.State = Created;
+            if (f.State > Initializing && target <= Initializing) { f.State = Initializing; f.OnDestroy(); f.Activity = null; }
         }
     }
 }

@@ -15,16 +15,8 @@ namespace Android.App
 
         public virtual void OnCreate() { }
         public abstract IBinder OnBind(Intent intent);
-        public virtual bool OnUnbind(Intent intent) => false;
-        public virtual StartCommandResult OnStartCommand(Intent intent, [GeneratedEnum] StartCommandFlags flags, int startId) => StartCommandResult.Sticky;
         public virtual void OnDestroy() { }
-        public void StopSelf() => AppProcess.StopService(new Intent(this, GetType()));
     }
-
-    public enum StartCommandResult { NotSticky = 2, Sticky = 1, RedeliverIntent = 3 }
-
-    [Flags]
-    public enum StartCommandFlags { None = 0, Redelivery = 1, Retry = 2 }
 
     public partial class AppOpsManager : Java.Lang.Object
     {

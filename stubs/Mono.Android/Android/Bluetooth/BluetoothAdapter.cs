@@ -27,7 +27,6 @@ namespace Android.Bluetooth
 
         public bool IsEnabled => true;
         public bool IsDiscovering { get; private set; }
-        public string Name => "Android host stand-in";
         public ICollection<BluetoothDevice> BondedDevices { get { lock (bonded) return bonded.ToArray(); } }
 
         public bool StartDiscovery()
@@ -80,8 +79,6 @@ namespace Android.Bluetooth
         public bool CreateBond() => false;
 
         public BluetoothSocket CreateRfcommSocketToServiceRecord(Java.Util.UUID uuid) => new BluetoothSocket(this);
-
-        public override string ToString() => Address;
     }
 
     public sealed partial class BluetoothSocket : Java.Lang.Object
@@ -95,22 +92,12 @@ namespace Android.Bluetooth
             OutputStream = new LinkStream(device.Link, false);
         }
 
-        public BluetoothDevice RemoteDevice => device;
-        public bool IsConnected { get; private set; }
         public Stream InputStream { get; }
         public Stream OutputStream { get; }
 
-        public void Connect()
-        {
-            device.Link.Open();
-            IsConnected = true;
-        }
+        public void Connect() => device.Link.Open();
 
-        public void Close()
-        {
-            IsConnected = false;
-            device.Link.Close();
-        }
+        public void Close() => device.Link.Close();
 
         /// <summary>One direction of the socket over the device's link; a read waits for data and gives 0 once closed.</summary>
         class LinkStream : Stream

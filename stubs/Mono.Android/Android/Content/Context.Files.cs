@@ -5,6 +5,5 @@ namespace Android.Content
     {
         public virtual Java.IO.File CacheDir => Android.App.AppProcess.Dir("cache");
         public virtual Java.IO.File FilesDir => Android.App.AppProcess.Dir("files");
-        public virtual Java.IO.File GetExternalFilesDir(string type) => Android.App.AppProcess.Dir("external");
     }
 }

@@ -12,7 +12,6 @@ namespace Android.Content
     {
         public const string AppOpsService = "appops";
         public const string BluetoothService = "bluetooth";
-        public const string InputMethodService = "input_method";
         public const string LayoutInflaterService = "layout_inflater";
         public const string LocationService = "location";
         public const string UsbService = "usb";
@@ -26,11 +25,8 @@ namespace Android.Content
         public virtual ContentResolver ContentResolver => AppProcess.ContentResolver;
         public virtual string PackageName => AppProcess.PackageName;
         public virtual Android.Content.PM.PackageManager PackageManager => AppProcess.PackageManager;
-        public virtual Looper MainLooper => Looper.MainLooper;
 
         public virtual Java.Lang.Object GetSystemService(string name) => AppProcess.GetSystemService(this, name);
-
-        public string GetString(int resId) => Resources.GetString(resId);
 
         public virtual ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) =>
             SharedPreferences.Open(AppProcess.DataDir, name);
@@ -41,9 +37,6 @@ namespace Android.Content
 
         public virtual bool BindService(Intent service, IServiceConnection conn, Bind flags) => AppProcess.BindService(this, service, conn, flags);
         public virtual void UnbindService(IServiceConnection conn) => AppProcess.UnbindService(conn);
-        public virtual ComponentName StartService(Intent service) => AppProcess.StartService(this, service);
         public virtual bool StopService(Intent name) => AppProcess.StopService(name);
-
-        public virtual void StartActivity(Intent intent) => AppProcess.StartActivity(intent);
     }
 }

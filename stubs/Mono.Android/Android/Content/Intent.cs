@@ -19,14 +19,7 @@ namespace Android.Content
         /// <summary>The class of the activity or service the intent names.</summary>
         internal Type Component { get; }
 
-        public Intent PutExtra(string name, string value) { extras[name] = value; return this; }
-        public Intent PutExtra(string name, int value) { extras[name] = value; return this; }
-        public Intent PutExtra(string name, bool value) { extras[name] = value; return this; }
-        public Intent PutExtra(string name, Java.Lang.Object value) { extras[name] = value; return this; }
-
-        public string GetStringExtra(string name) => extras.TryGetValue(name, out var v) ? v as string : null;
         public int GetIntExtra(string name, int defaultValue) => extras.TryGetValue(name, out var v) && v is int i ? i : defaultValue;
-        public bool GetBooleanExtra(string name, bool defaultValue) => extras.TryGetValue(name, out var v) && v is bool b ? b : defaultValue;
         public Java.Lang.Object GetParcelableExtra(string name) => extras.TryGetValue(name, out var v) ? v as Java.Lang.Object : null;
     }
 
@@ -44,11 +37,10 @@ namespace Android.Content
 
     public partial class ComponentName : Java.Lang.Object
     {
-        public ComponentName(Context context, Type type) { ClassName = type.FullName; PackageName = context?.PackageName; }
+        public ComponentName(Context context, Type type) { ClassName = type.FullName; }
         protected ComponentName(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public string ClassName { get; }
-        public string PackageName { get; }
     }
 
     public partial class ClipData : Java.Lang.Object

@@ -11,29 +11,20 @@ namespace Android.Content
 {
     public interface ISharedPreferences : IJavaObject
     {
-        IDictionary<string, object> All { get; }
-        bool Contains(string key);
         ISharedPreferencesEditor Edit();
         bool GetBoolean(string key, bool defValue);
-        float GetFloat(string key, float defValue);
         int GetInt(string key, int defValue);
-        long GetLong(string key, long defValue);
         string GetString(string key, string defValue);
         ICollection<string> GetStringSet(string key, ICollection<string> defValues);
     }
 
     public interface ISharedPreferencesEditor : IJavaObject
     {
-        ISharedPreferencesEditor Clear();
         bool Commit();
-        void Apply();
         ISharedPreferencesEditor PutBoolean(string key, bool value);
-        ISharedPreferencesEditor PutFloat(string key, float value);
         ISharedPreferencesEditor PutInt(string key, int value);
-        ISharedPreferencesEditor PutLong(string key, long value);
         ISharedPreferencesEditor PutString(string key, string value);
         ISharedPreferencesEditor PutStringSet(string key, ICollection<string> values);
-        ISharedPreferencesEditor Remove(string key);
     }
 
     internal class SharedPreferences : Java.Lang.Object, ISharedPreferences
@@ -51,8 +42,6 @@ namespace Android.Content
                     {
                         "string" => e.Value,
                         "int" => (int)e.Attribute("value"),
-                        "long" => (long)e.Attribute("value"),
-                        "float" => (float)e.Attribute("value"),
                         "boolean" => (bool)e.Attribute("value"),
                         _ => e.Elements("string").Select(s => s.Value).ToList(),
                     };
@@ -70,13 +59,9 @@ namespace Android.Content
             }
         }
 
-        public IDictionary<string, object> All { get { lock (values) return new Dictionary<string, object>(values); } }
-        public bool Contains(string key) { lock (values) return values.ContainsKey(key); }
         public ISharedPreferencesEditor Edit() => new Editor(this);
         public bool GetBoolean(string key, bool defValue) => Get(key, defValue);
-        public float GetFloat(string key, float defValue) => Get(key, defValue);
         public int GetInt(string key, int defValue) => Get(key, defValue);
-        public long GetLong(string key, long defValue) => Get(key, defValue);
         public string GetString(string key, string defValue) => Get(key, defValue);
         public ICollection<string> GetStringSet(string key, ICollection<string> defValues)
         {
@@ -90,20 +75,16 @@ namespace Android.Content
                 return values.TryGetValue(key, out var v) && v is T t ? t : defValue;
         }
 
-        void Save(Dictionary<string, object> changes, bool clear)
+        void Save(Dictionary<string, object> changes)
         {
             lock (values)
             {
-                if (clear)
-                    values.Clear();
                 foreach (var c in changes)
                     if (c.Value == null) values.Remove(c.Key); else values[c.Key] = c.Value;
                 var root = new XElement("map", values.Select(v => v.Value switch
                 {
                     string s => new XElement("string", new XAttribute("name", v.Key), s),
                     int i => new XElement("int", new XAttribute("name", v.Key), new XAttribute("value", i)),
-                    long l => new XElement("long", new XAttribute("name", v.Key), new XAttribute("value", l)),
-                    float f => new XElement("float", new XAttribute("name", v.Key), new XAttribute("value", f)),
                     bool b => new XElement("boolean", new XAttribute("name", v.Key), new XAttribute("value", b)),
                     _ => new XElement("set", new XAttribute("name", v.Key), ((List<string>)v.Value).Select(s => new XElement("string", s))),
                 }));
@@ -116,7 +97,6 @@ namespace Android.Content
         {
             readonly SharedPreferences prefs;
             readonly Dictionary<string, object> changes = new Dictionary<string, object>();
-            bool clear;
 
             public Editor(SharedPreferences prefs) { this.prefs = prefs; }
 
@@ -126,25 +106,19 @@ namespace Android.Content
                 return this;
             }
 
-            public ISharedPreferencesEditor Clear() { clear = true; return this; }
             public bool Commit()
             {
                 lock (changes)
                 {
-                    prefs.Save(changes, clear);
+                    prefs.Save(changes);
                     changes.Clear();
-                    clear = false;
                 }
                 return true;
             }
-            public void Apply() => Commit();
             public ISharedPreferencesEditor PutBoolean(string key, bool value) => Put(key, value);
-            public ISharedPreferencesEditor PutFloat(string key, float value) => Put(key, value);
             public ISharedPreferencesEditor PutInt(string key, int value) => Put(key, value);
-            public ISharedPreferencesEditor PutLong(string key, long value) => Put(key, value);
             public ISharedPreferencesEditor PutString(string key, string value) => Put(key, value);
             public ISharedPreferencesEditor PutStringSet(string key, ICollection<string> values) => Put(key, values == null ? null : new List<string>(values));
-            public ISharedPreferencesEditor Remove(string key) => Put(key, null);
         }
     }
 }

@@ -10,5 +10,9 @@ namespace Android.Graphics
         protected Canvas(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public void DrawBitmap(Bitmap bitmap, Matrix matrix, Paint paint) { }
+
+        public void Rotate(float degrees) { }
+
+        public void Translate(float dx, float dy) { }
     }
 }

@@ -14,7 +14,6 @@ namespace Android.Locations
     public partial class LocationManager : Java.Lang.Object
     {
         public const string GpsProvider = "gps";
-        public const string NetworkProvider = "network";
 
         readonly HashSet<string> testProviders = new HashSet<string>();
 
@@ -48,8 +47,6 @@ namespace Android.Locations
                 provider, loc.Latitude, loc.Longitude, loc.Altitude, loc.Speed, loc.Bearing, loc.Accuracy, loc.Time));
         }
 
-        public bool IsProviderEnabled(string provider) => provider == GpsProvider;
-
         void Check(string provider)
         {
             lock (testProviders)
@@ -72,6 +69,5 @@ namespace Android.Locations
         public float Accuracy { get; set; }
         public long Time { get; set; }
         public long ElapsedRealtimeNanos { get; set; }
-        public bool HasAccuracy => true;
     }
 }

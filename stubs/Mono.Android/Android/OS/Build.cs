@@ -1,6 +1,5 @@
 // Stand-in of Android's Build, BuildVersionCodes, Process and SystemClock (Mono.Android): the
 // stand-in reports Android 9 (API 28).
-using System;
 using System.Diagnostics;
 
 namespace Android.OS
@@ -17,27 +16,20 @@ namespace Android.OS
 
     public static partial class Build
     {
-        public static string Model => "Android host stand-in";
-        public static string Manufacturer => "stand-in";
-
         public static partial class VERSION
         {
             public static BuildVersionCodes SdkInt => BuildVersionCodes.P;
-            public static string Release => "9";
         }
     }
 
     public static partial class Process
     {
         public static int MyUid() => 10123;
-        public static int MyPid() => Environment.ProcessId;
     }
 
     public static partial class SystemClock
     {
         static readonly Stopwatch clock = Stopwatch.StartNew();
-        public static long ElapsedRealtime() => clock.ElapsedMilliseconds;
         public static long ElapsedRealtimeNanos() => clock.ElapsedTicks * (1_000_000_000L / Stopwatch.Frequency);
-        public static long UptimeMillis() => clock.ElapsedMilliseconds;
     }
 }

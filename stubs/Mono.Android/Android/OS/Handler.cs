@@ -6,19 +6,10 @@ namespace Android.OS
 {
     public partial class Handler : Java.Lang.Object
     {
-        readonly Looper looper;
+        readonly Looper looper = Looper.MainLooper;
 
-        public Handler() : this(Looper.MainLooper) { }
-        public Handler(Looper looper) { this.looper = looper; }
+        public Handler() { }
         protected Handler(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-        public Looper Looper => looper;
-
-        public bool Post(Action action)
-        {
-            looper.Post(action);
-            return true;
-        }
 
         public bool PostDelayed(Action action, long delayMillis)
         {

@@ -21,8 +21,6 @@ namespace Android.OS
 
         public static Looper MainLooper { get; private set; }
 
-        public static Looper MyLooper() => MainLooper != null && MainLooper.IsCurrentThread ? MainLooper : null;
-
         internal bool IsCurrentThread => System.Threading.Thread.CurrentThread == thread;
 
         /// <summary>Starts the UI thread (the host does this once, before the app starts).</summary>
@@ -55,7 +53,7 @@ namespace Android.OS
                 throw error;
         }
 
-        public void Quit()
+        internal void Quit()
         {
             queue.CompleteAdding();
             if (MainLooper == this)

@@ -10,9 +10,6 @@ namespace Android.Text
     public interface IEditable : IJavaObject
     {
         IEditable Delete(int st, int en);
-        IEditable Append(string text);
-        void Clear();
-        int Length();
     }
 
     internal class Editable : Java.Lang.Object, IEditable
@@ -22,10 +19,6 @@ namespace Android.Text
         public Editable(TextView view) { this.view = view; }
 
         public IEditable Delete(int st, int en) { view.Delete(st, en); return this; }
-        public IEditable Append(string text) { view.Append(text); return this; }
-        public void Clear() => view.Text = "";
-        public int Length() => view.Text.Length;
-        public override string ToString() => view.Text;
     }
 
     public partial class Layout : Java.Lang.Object
@@ -40,7 +33,6 @@ namespace Android.Text
         }
         protected Layout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public int LineCount => starts.Count;
         public int GetLineStart(int line) => starts[line];
         public int GetLineEnd(int line) => line + 1 < starts.Count ? starts[line + 1] : text.Length;
 

@@ -16,7 +16,6 @@ namespace Android.Util
 
     public static partial class Log
     {
-        public static int Verbose(string tag, string msg) => WriteLine(LogPriority.Verbose, tag, msg);
         public static int Debug(string tag, string msg) => WriteLine(LogPriority.Debug, tag, msg);
         public static int Info(string tag, string msg) => WriteLine(LogPriority.Info, tag, msg);
         public static int Warn(string tag, string msg) => WriteLine(LogPriority.Warn, tag, msg);

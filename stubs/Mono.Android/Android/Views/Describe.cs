@@ -1,5 +1,6 @@
 // Part of the Android stand-in (no Android counterpart): how each view's state reads in the host's
 // `show`: a text view's text, a check box's mark, a list's or spinner's items and selection.
+using System;
 using System.Linq;
 using System.Text;
 using Android.Views;
@@ -12,20 +13,17 @@ namespace Android.Widget
         {
             string text = Text;
             var lines = text.TrimEnd('\n').Split('\n');
-            if (lines.Length <= 10)
+            if (lines.Length <= 3)
                 return Quote(text);
-            return lines.Length + " lines, the last 5:\n" + string.Join("\n", lines.Skip(lines.Length - 5).Select(l => "      " + l.TrimEnd('\r')));
+            int shown = Math.Min(lines.Length, 10);
+            return lines.Length + " lines" + (shown < lines.Length ? ", the last " + shown : "") + ":\n"
+                + string.Join("\n", lines.Skip(lines.Length - shown).Select(l => "      " + l.TrimEnd('\r')));
         }
 
         internal static string Quote(string text) => "\"" + text.TrimEnd('\n').Replace("\r", "").Replace("\n", "\\n") + "\"";
     }
 
     public partial class CompoundButton
-    {
-        internal override string Describe() => (Checked ? "[x] " : "[ ] ") + Quote(Text);
-    }
-
-    public partial class CheckedTextView
     {
         internal override string Describe() => (Checked ? "[x] " : "[ ] ") + Quote(Text);
     }
@@ -47,7 +45,6 @@ namespace Android.Widget
         static string Text(View view) => view switch
         {
             CompoundButton c => (c.Checked ? "[x] " : "[ ] ") + c.Text,
-            CheckedTextView c => (c.Checked ? "[x] " : "[ ] ") + c.Text,
             TextView t => t.Text,
             ViewGroup g => string.Join(" | ", Enumerable.Range(0, g.ChildCount).Select(i => Text(g.GetChildAt(i))).Where(t => !string.IsNullOrEmpty(t))),
             _ => null,

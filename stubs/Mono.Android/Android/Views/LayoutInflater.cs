@@ -23,12 +23,10 @@ namespace Android.Views
         static readonly Dictionary<string, Type> customTypes = new Dictionary<string, Type>();
         static bool allLoaded;
 
-        public LayoutInflater(Context context) { Context = context; }
+        readonly Context context;
+
+        public LayoutInflater(Context context) { this.context = context; }
         protected LayoutInflater(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-        public Context Context { get; }
-
-        public static LayoutInflater From(Context context) => new LayoutInflater(context);
 
         public View Inflate(int resource, ViewGroup root) => Inflate(resource, root, root != null);
 
@@ -37,7 +35,7 @@ namespace Android.Views
             View view;
             if (resource == Android.Resource.Layout.SimpleSpinnerItem || resource == Android.Resource.Layout.SimpleSpinnerDropDownItem
                 || resource == Android.Resource.Layout.SimpleListItem1)
-                view = new TextView(Context) { Id = Android.Resource.Id.Text1 };
+                view = new TextView(context) { Id = Android.Resource.Id.Text1 };
             else
                 view = Build(XDocument.Load(ResourceTable.FindFile(resource)).Root);
             if (root != null && attachToRoot)
@@ -50,18 +48,15 @@ namespace Android.Views
 
         View Build(XElement element)
         {
-            if (element.Name.LocalName == "include")
-                return Inflate(ResourceTable.Resolve((string)element.Attribute("layout")), null, false);
             var type = FindViewType(element.Name.LocalName)
                 ?? throw new InflateException("Binary XML: Error inflating class " + element.Name.LocalName);
             var attrs = new XmlAttributeSet(element);
             var ctor = type.GetConstructor(new[] { typeof(Context), typeof(IAttributeSet) });
-            var view = (View)(ctor != null ? ctor.Invoke(new object[] { Context, attrs }) : Activator.CreateInstance(type, Context));
+            var view = (View)(ctor != null ? ctor.Invoke(new object[] { context, attrs }) : Activator.CreateInstance(type, context));
             view.ApplyAttributes(attrs);
             if (view is ViewGroup group)
                 foreach (var child in element.Elements())
                     group.AddView(Build(child));
-            view.FinishInflate();
             return view;
         }
 

@@ -1,6 +1,6 @@
-// Stand-in of Android's MotionEvent, MotionEventActions and GestureDetector (Mono.Android).
+// Stand-in of Android's MotionEvent, MotionEventActions and GestureDetector (Mono.Android): no
+// touch reaches a view in the stand-in.
 using System;
-using Android.Content;
 using Android.Runtime;
 
 namespace Android.Views
@@ -18,37 +18,19 @@ namespace Android.Views
         public MotionEvent() { }
         protected MotionEvent(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public MotionEventActions Action { get; private set; }
-        public float RawX => X;
-        public float RawY => Y;
-        public float X { get; private set; }
-        public float Y { get; private set; }
-        public float GetX() => X;
-        public float GetY() => Y;
-
-        public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState) =>
-            new MotionEvent { Action = action, X = x, Y = y };
+        public MotionEventActions Action { get; }
     }
 
     public partial class GestureDetector : Java.Lang.Object
     {
-        public GestureDetector(Context context, IOnGestureListener listener) { }
         protected GestureDetector(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public bool OnTouchEvent(MotionEvent e) => false;
-
-        public interface IOnGestureListener : IJavaObject
-        {
-        }
-
-        public partial class SimpleOnGestureListener : Java.Lang.Object, IOnGestureListener
+        public partial class SimpleOnGestureListener : Java.Lang.Object
         {
             public SimpleOnGestureListener() { }
             protected SimpleOnGestureListener(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
             public virtual bool OnDoubleTap(MotionEvent e) => false;
-            public virtual bool OnSingleTapUp(MotionEvent e) => false;
-            public virtual bool OnDown(MotionEvent e) => false;
         }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in of Android's View (Mono.Android): it keeps its state and raises its events; Post and
-// PostDelayed run on the UI thread. Nothing is drawn.
+// PostDelayed run on the UI thread. Nothing is drawn and nothing touches it.
 using System;
 using Android.Content;
 using Android.Content.Res;
@@ -45,7 +45,6 @@ namespace Android.Views
         public virtual bool Enabled { get; set; } = true;
         public ViewStates Visibility { get; set; }
         public IViewParent Parent { get; internal set; }
-        public Java.Lang.Object Tag { get; set; }
         public bool Focusable { get; set; }
         public bool Clickable { get; set; }
         public Resources Resources => Context.Resources;
@@ -63,20 +62,6 @@ namespace Android.Views
             return Click != null;
         }
 
-        public virtual bool DispatchTouchEvent(MotionEvent e)
-        {
-            var args = new TouchEventArgs(true, e);
-            if (Enabled && Touch != null)
-            {
-                Touch(this, args);
-                if (args.Handled)
-                    return true;
-            }
-            return OnTouchEvent(e);
-        }
-
-        public virtual bool OnTouchEvent(MotionEvent e) => false;
-
         public View FindViewById(int id) => id == 0 ? null : FindViewTraversal(id);
         public T FindViewById<T>(int id) where T : View => FindViewById(id) as T;
         internal virtual View FindViewTraversal(int id) => Id == id ? this : null;
@@ -93,14 +78,11 @@ namespace Android.Views
             return true;
         }
 
-        public void Invalidate() { }
         public void PostInvalidate() { }
-        public void RequestLayout() { }
 
         protected virtual void OnDraw(Canvas canvas) { }
         protected virtual void OnMeasure(int widthMeasureSpec, int heightMeasureSpec) => SetMeasuredDimension(Width, Height);
         protected virtual void OnSizeChanged(int w, int h, int oldw, int oldh) { }
-        protected virtual void OnFinishInflate() { }
         protected void SetMeasuredDimension(int measuredWidth, int measuredHeight)
         {
             MeasuredWidth = measuredWidth;
@@ -116,8 +98,6 @@ namespace Android.Views
             if (attrs["visibility"] != null)
                 Visibility = Enum.Parse<ViewStates>(attrs["visibility"], true);
         }
-
-        internal void FinishInflate() => OnFinishInflate();
 
         /// <summary>The view's state as the host's `show` prints it after its id and type.</summary>
         internal virtual string Describe() => "";

@@ -28,21 +28,6 @@ namespace Android.Views
             child.Parent = this;
         }
 
-        public virtual void RemoveView(View view)
-        {
-            if (children.Remove(view))
-                view.Parent = null;
-        }
-
-        public virtual void RemoveAllViews()
-        {
-            foreach (var child in children)
-                child.Parent = null;
-            children.Clear();
-        }
-
-        protected virtual void OnLayout(bool changed, int l, int t, int r, int b) { }
-
         internal override View FindViewTraversal(int id)
         {
             if (Id == id)

@@ -19,7 +19,6 @@ namespace Android.Widget
         internal abstract IAdapter RawAdapter { get; }
 
         public event EventHandler<ItemClickEventArgs> ItemClick;
-        public event EventHandler<ItemSelectedEventArgs> ItemSelected;
 
         public int Count => RawAdapter?.Count ?? 0;
         public Java.Lang.Object GetItemAtPosition(int position) => RawAdapter.GetItem(position);
@@ -30,27 +29,9 @@ namespace Android.Widget
             return ItemClick != null;
         }
 
-        internal void RaiseItemSelected(int position) =>
-            ItemSelected?.Invoke(this, new ItemSelectedEventArgs(this, null, position, position));
-
         public partial class ItemClickEventArgs : EventArgs
         {
             public ItemClickEventArgs(AdapterView parent, View view, int position, long id)
-            {
-                Parent = parent;
-                View = view;
-                Position = position;
-                Id = id;
-            }
-            public AdapterView Parent { get; }
-            public View View { get; }
-            public int Position { get; }
-            public long Id { get; }
-        }
-
-        public partial class ItemSelectedEventArgs : EventArgs
-        {
-            public ItemSelectedEventArgs(AdapterView parent, View view, int position, long id)
             {
                 Parent = parent;
                 View = view;
@@ -72,10 +53,7 @@ namespace Android.Widget
 
         public IListAdapter Adapter { get; set; }
         internal override IAdapter RawAdapter => Adapter;
-        public ChoiceMode ChoiceMode { get; set; }
     }
-
-    public enum ChoiceMode { None = 0, Single = 1, Multiple = 2 }
 
     public partial class Spinner : AdapterView
     {
@@ -95,14 +73,7 @@ namespace Android.Widget
 
         public int SelectedItemPosition => Count == 0 ? InvalidPosition : Math.Clamp(selected, 0, Count - 1);
         public Java.Lang.Object SelectedItem => SelectedItemPosition < 0 ? null : Adapter.GetItem(SelectedItemPosition);
-        public long SelectedItemId => SelectedItemPosition;
 
-        public void SetSelection(int position)
-        {
-            int before = SelectedItemPosition;
-            selected = position;
-            if (SelectedItemPosition != before && SelectedItemPosition >= 0)
-                RaiseItemSelected(SelectedItemPosition);
-        }
+        public void SetSelection(int position) => selected = position;
     }
 }

@@ -2,7 +2,6 @@
 // ArrayAdapter and ArrayAdapter<T>. ArrayAdapter's views show each item's ToString() in the
 // layout's TextView, as on Android.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
@@ -47,10 +46,9 @@ namespace Android.Widget
         public abstract long GetItemId(int position);
         public abstract View GetView(int position, View convertView, ViewGroup parent);
         public virtual View GetDropDownView(int position, View convertView, ViewGroup parent) => GetView(position, convertView, parent);
-        public virtual bool IsEmpty => Count == 0;
 
+        /// <summary>Nothing to redraw: lists build their items' views when shown.</summary>
         public virtual void NotifyDataSetChanged() { }
-        public virtual void NotifyDataSetInvalidated() { }
     }
 
     public abstract partial class BaseAdapter<T> : BaseAdapter
@@ -67,15 +65,12 @@ namespace Android.Widget
     {
         internal readonly List<object> Items = new List<object>();
         readonly int resource;
-        readonly int fieldId;
         int dropDownResource;
 
-        public ArrayAdapter(Context context, int resource) : this(context, resource, 0) { }
-        public ArrayAdapter(Context context, int resource, int textViewResourceId)
+        public ArrayAdapter(Context context, int resource)
         {
             Context = context;
             this.resource = dropDownResource = resource;
-            fieldId = textViewResourceId;
         }
         protected ArrayAdapter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
@@ -95,11 +90,8 @@ namespace Android.Widget
         public override long GetItemId(int position) => position;
 
         public void Add(object item) { lock (Items) Items.Add(item); }
-        public void AddAll(ICollection collection) { lock (Items) Items.AddRange(collection.Cast<object>()); }
-        public void Insert(object item, int index) { lock (Items) Items.Insert(index, item); }
         public void Remove(object item) { lock (Items) Items.Remove(item is JavaValue v ? v.Value : item); }
         public void Clear() { lock (Items) Items.Clear(); }
-        public int GetPosition(object item) { lock (Items) return Items.IndexOf(item is JavaValue v ? v.Value : item); }
 
         public override View GetView(int position, View convertView, ViewGroup parent) => ViewFor(position, convertView, parent, resource);
         public override View GetDropDownView(int position, View convertView, ViewGroup parent) => ViewFor(position, convertView, parent, dropDownResource);
@@ -107,7 +99,7 @@ namespace Android.Widget
         View ViewFor(int position, View convertView, ViewGroup parent, int layout)
         {
             var view = convertView ?? new LayoutInflater(Context).Inflate(layout, parent, false);
-            var text = fieldId == 0 ? view as TextView : view.FindViewById<TextView>(fieldId);
+            var text = view as TextView;
             if (text == null)
                 throw new InvalidOperationException("ArrayAdapter requires the resource ID to be a TextView");
             lock (Items) text.Text = Items[position]?.ToString();
@@ -118,17 +110,12 @@ namespace Android.Widget
     public partial class ArrayAdapter<T> : ArrayAdapter
     {
         public ArrayAdapter(Context context, int resource) : base(context, resource) { }
-        public ArrayAdapter(Context context, int resource, int textViewResourceId) : base(context, resource, textViewResourceId) { }
-        public ArrayAdapter(Context context, int resource, IList<T> objects) : base(context, resource) { AddAll(objects); }
         public ArrayAdapter(Context context, int resource, T[] objects) : base(context, resource) { AddAll(objects); }
         protected ArrayAdapter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public new T GetItem(int position) { lock (Items) return (T)Items[position]; }
         public void Add(T item) => base.Add(item);
         public void AddAll(ICollection<T> collection) { lock (Items) Items.AddRange(collection.Cast<object>()); }
-        public void AddAll(params T[] items) => AddAll((ICollection<T>)items);
-        public void Insert(T item, int index) => base.Insert(item, index);
         public void Remove(T item) => base.Remove(item);
-        public int GetPosition(T item) => base.GetPosition(item);
     }
 }

@@ -1,5 +1,5 @@
-// Stand-in of Android's layouts and simple widgets (Mono.Android): FrameLayout,
-// RelativeLayout, ScrollView, ImageView, ProgressBar, SeekBar, TabHost and TabWidget.
+// Stand-in of Android's layouts and simple widgets (Mono.Android): FrameLayout, ScrollView,
+// ProgressBar, SeekBar, TabHost and TabWidget.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -17,13 +17,6 @@ namespace Android.Widget
         protected FrameLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
-    public partial class RelativeLayout : ViewGroup
-    {
-        public RelativeLayout(Context context) : base(context) { }
-        public RelativeLayout(Context context, IAttributeSet attrs) : base(context) { }
-        protected RelativeLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-    }
-
     public partial class ScrollView : FrameLayout
     {
         public ScrollView(Context context) : base(context) { }
@@ -31,16 +24,6 @@ namespace Android.Widget
         protected ScrollView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public bool FullScroll(FocusSearchDirection direction) => true;
-    }
-
-    public partial class ImageView : View
-    {
-        public ImageView(Context context) : base(context) { }
-        public ImageView(Context context, IAttributeSet attrs) : base(context) { }
-        protected ImageView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-        public void SetImageBitmap(Bitmap bm) { }
-        public void SetImageResource(int resId) { }
     }
 
     public partial class ProgressBar : View
@@ -78,13 +61,6 @@ namespace Android.Widget
         }
 
         internal virtual void OnProgressRefresh(int p, bool fromUser) { }
-
-        internal override void ApplyAttributes(XmlAttributeSet attrs)
-        {
-            base.ApplyAttributes(attrs);
-            if (attrs["max"] != null) Max = int.Parse(attrs["max"]);
-            if (attrs["progress"] != null) Progress = int.Parse(attrs["progress"]);
-        }
     }
 
     public partial class AbsSeekBar : ProgressBar
@@ -103,8 +79,6 @@ namespace Android.Widget
         protected SeekBar(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
-        public event EventHandler<StartTrackingTouchEventArgs> StartTrackingTouch;
-        public event EventHandler<StopTrackingTouchEventArgs> StopTrackingTouch;
 
         internal override void OnProgressRefresh(int p, bool fromUser) =>
             ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(this, p, fromUser));
@@ -122,17 +96,6 @@ namespace Android.Widget
             public bool FromUser { get; }
         }
 
-        public partial class StartTrackingTouchEventArgs : EventArgs
-        {
-            public StartTrackingTouchEventArgs(SeekBar seekBar) { SeekBar = seekBar; }
-            public SeekBar SeekBar { get; }
-        }
-
-        public partial class StopTrackingTouchEventArgs : EventArgs
-        {
-            public StopTrackingTouchEventArgs(SeekBar seekBar) { SeekBar = seekBar; }
-            public SeekBar SeekBar { get; }
-        }
     }
 
     public partial class TabWidget : LinearLayout
@@ -150,23 +113,21 @@ namespace Android.Widget
         public TabHost(Context context, IAttributeSet attrs) : base(context) { }
         protected TabHost(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public TabWidget TabWidget { get; private set; }
-        public FrameLayout TabContentView { get; private set; }
-        public int CurrentTab { get; set; }
+        TabWidget tabWidget;
 
         public void Setup()
         {
-            TabWidget = FindViewById<TabWidget>(Android.Resource.Id.Tabs)
+            tabWidget = FindViewById<TabWidget>(Android.Resource.Id.Tabs)
                 ?? throw new InvalidOperationException("Your TabHost must have a TabWidget whose id attribute is 'android.R.id.tabs'");
-            TabContentView = FindViewById<FrameLayout>(Android.Resource.Id.Tabcontent)
-                ?? throw new InvalidOperationException("Your TabHost must have a FrameLayout whose id attribute is 'android.R.id.tabcontent'");
+            if (FindViewById<FrameLayout>(Android.Resource.Id.Tabcontent) == null)
+                throw new InvalidOperationException("Your TabHost must have a FrameLayout whose id attribute is 'android.R.id.tabcontent'");
         }
 
         public TabSpec NewTabSpec(string tag) => new TabSpec(tag);
 
         public void AddTab(TabSpec tabSpec)
         {
-            TabWidget.AddView(new TextView(Context) { Text = tabSpec.Indicator });
+            tabWidget.AddView(new TextView(Context) { Text = tabSpec.Indicator });
             tabs.Add(tabSpec);
         }
 

@@ -12,9 +12,5 @@ namespace Android.Widget
         public LinearLayout(Context context) : base(context) { }
         public LinearLayout(Context context, IAttributeSet attrs) : base(context) { }
         protected LinearLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-        public Orientation Orientation { get; set; }
     }
-
-    public enum Orientation { Horizontal = 0, Vertical = 1 }
 }

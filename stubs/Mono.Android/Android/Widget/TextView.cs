@@ -1,5 +1,4 @@
-// Stand-in of Android's TextView, EditText, Button, CompoundButton, CheckBox and Switch
-// (Mono.Android): the text is kept as it is; its lines are split on '\n'.
+// Stand-in of Android's TextView, EditText, Button, CompoundButton and CheckBox (Mono.Android): the text is kept as it is; its lines are split on '\n'.
 using System;
 using System.Text;
 using Android.Content;
@@ -24,20 +23,13 @@ namespace Android.Widget
         public string Text
         {
             get { lock (text) return text.ToString(); }
-            set
-            {
-                lock (text) text.Clear().Append(value);
-                TextChanged?.Invoke(this, EventArgs.Empty);
-            }
+            set { lock (text) text.Clear().Append(value); }
         }
 
-        public string Hint { get; set; }
         public ColorStateList TextColors => textColors;
         public IEditable EditableText => new Editable(this);
         public Layout Layout => new Layout(this);
         public int LineCount { get { lock (text) return Layout.LineStarts(text.ToString()).Count; } }
-
-        public event EventHandler TextChanged;
 
         public void Append(string value)
         {
@@ -57,7 +49,6 @@ namespace Android.Widget
             base.ApplyAttributes(attrs);
             if (attrs["text"] != null)
                 Text = ResourceTable.Text(attrs["text"]);
-            Hint = ResourceTable.Text(attrs["hint"]);
         }
     }
 
@@ -97,7 +88,7 @@ namespace Android.Widget
 
         public event EventHandler<CheckedChangeEventArgs> CheckedChange;
 
-        public void Toggle() => Checked = !Checked;
+        internal void Toggle() => Checked = !Checked;
 
         internal override void ApplyAttributes(XmlAttributeSet attrs)
         {
@@ -117,21 +108,5 @@ namespace Android.Widget
         public CheckBox(Context context) : base(context) { }
         public CheckBox(Context context, IAttributeSet attrs) : base(context) { }
         protected CheckBox(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-    }
-
-    public partial class Switch : CompoundButton
-    {
-        public Switch(Context context) : base(context) { }
-        public Switch(Context context, IAttributeSet attrs) : base(context) { }
-        protected Switch(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-    }
-
-    public partial class CheckedTextView : TextView
-    {
-        public CheckedTextView(Context context) : base(context) { }
-        public CheckedTextView(Context context, IAttributeSet attrs) : base(context) { }
-        protected CheckedTextView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-        public bool Checked { get; set; }
     }
 }

@@ -13,15 +13,11 @@ namespace Android.Widget
         internal static Action<string> Shown = text => Console.WriteLine("Toast: " + text);
         string text;
 
-        public Toast(Context context) { }
+        Toast() { }
         protected Toast(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public ToastLength Duration { get; set; }
+        public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast { text = text };
 
-        public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast(context) { text = text, Duration = duration };
-        public static Toast MakeText(Context context, int resId, ToastLength duration) => MakeText(context, context.GetString(resId), duration);
-
-        public void SetText(string s) => text = s;
         public void Show() => Shown(text);
     }
 }

@@ -11,7 +11,7 @@ namespace Android.Content.PM
         protected PackageManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public PackageInfo GetPackageInfo(string packageName, PackageInfoFlags flags) =>
-            new PackageInfo { PackageName = packageName, VersionName = Android.App.AppProcess.VersionName, VersionCode = Android.App.AppProcess.VersionCode };
+            new PackageInfo { VersionName = Android.App.AppProcess.VersionName };
     }
 
     public partial class PackageInfo : Java.Lang.Object
@@ -19,9 +19,7 @@ namespace Android.Content.PM
         public PackageInfo() { }
         protected PackageInfo(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public string PackageName { get; set; }
         public string VersionName { get; set; }
-        public int VersionCode { get; set; }
     }
 
     [Flags]

@@ -3,9 +3,7 @@
 // both copied beside the program.
 using System;
 using System.IO;
-using System.Linq;
 using Android.Runtime;
-using Android.Util;
 
 namespace Android.Content.Res
 {
@@ -13,10 +11,6 @@ namespace Android.Content.Res
     {
         public Resources() { }
         protected Resources(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-        public DisplayMetrics DisplayMetrics { get; } = new DisplayMetrics();
-
-        public string GetString(int id) => ResourceTable.GetString(Name(id, "string"));
 
         public string[] GetStringArray(int id) => ResourceTable.GetStringArray(Name(id, "array"));
 
@@ -46,12 +40,6 @@ namespace Android.Content.Res
         {
             return File.OpenRead(Path.Combine(ResourceTable.AssetsDir, fileName));
         }
-
-        public string[] List(string path)
-        {
-            string dir = Path.Combine(ResourceTable.AssetsDir, path);
-            return Directory.Exists(dir) ? Directory.GetFileSystemEntries(dir).Select(Path.GetFileName).ToArray() : new string[0];
-        }
     }
 
     public partial class ColorStateList : Java.Lang.Object
@@ -60,24 +48,6 @@ namespace Android.Content.Res
         protected ColorStateList(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public int DefaultColor { get; }
-
-        public static ColorStateList ValueOf(Android.Graphics.Color color) => new ColorStateList(color);
     }
 }
 
-namespace Android.Util
-{
-    public partial class DisplayMetrics : Java.Lang.Object
-    {
-        public DisplayMetrics() { }
-        protected DisplayMetrics(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-        public float Density { get; set; } = 1f;
-        public float ScaledDensity { get; set; } = 1f;
-        public int DensityDpi { get; set; } = 160;
-        public int WidthPixels { get; set; } = 1080;
-        public int HeightPixels { get; set; } = 1920;
-        public float Xdpi { get; set; } = 160f;
-        public float Ydpi { get; set; } = 160f;
-    }
-}

@@ -9,10 +9,8 @@ namespace Android.Hardware.Usb
 {
     public partial class UsbManager : Java.Lang.Object
     {
-        public const string ActionUsbDeviceAttached = "android.hardware.usb.action.USB_DEVICE_ATTACHED";
         public const string ActionUsbDeviceDetached = "android.hardware.usb.action.USB_DEVICE_DETACHED";
         public const string ExtraDevice = "device";
-        public const string ExtraPermissionGranted = "permission";
 
         readonly Dictionary<string, UsbDevice> devices = new Dictionary<string, UsbDevice>();
 
@@ -51,9 +49,7 @@ namespace Android.Hardware.Usb
         public int VendorId { get; }
         public int ProductId { get; }
         public int DeviceId { get; }
-        public int InterfaceCount => 1;
         public UsbInterface GetInterface(int index) => usbInterface;
-        public override string ToString() => "UsbDevice[mName=" + DeviceName + ",mVendorId=" + VendorId + ",mProductId=" + ProductId + "]";
     }
 
     public partial class UsbInterface : Java.Lang.Object
@@ -63,7 +59,6 @@ namespace Android.Hardware.Usb
         internal UsbInterface() { }
         protected UsbInterface(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public int EndpointCount => endpoints.Length;
         public UsbEndpoint GetEndpoint(int index) => endpoints[index];
     }
 
@@ -73,10 +68,9 @@ namespace Android.Hardware.Usb
         protected UsbEndpoint(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public UsbAddressing Direction { get; }
-        public UsbAddressing Type => UsbAddressing.XferBulk;
     }
 
-    public enum UsbAddressing { Out = 0, XferBulk = 2, In = 128 }
+    public enum UsbAddressing { Out = 0, In = 128 }
 
     public partial class UsbDeviceConnection : Java.Lang.Object
     {
@@ -87,16 +81,13 @@ namespace Android.Hardware.Usb
 
         public bool ClaimInterface(UsbInterface intf, bool force) => true;
 
-        public int BulkTransfer(UsbEndpoint endpoint, byte[] buffer, int length, int timeout) =>
-            BulkTransfer(endpoint, buffer, 0, length, timeout);
-
-        public int BulkTransfer(UsbEndpoint endpoint, byte[] buffer, int offset, int length, int timeout)
+        public int BulkTransfer(UsbEndpoint endpoint, byte[] buffer, int length, int timeout)
         {
             if (!device.Link.IsOpen)
                 return -1;
             if (endpoint.Direction == UsbAddressing.In)
-                return device.Link.Read(buffer, offset, length, timeout);
-            device.Link.Write(buffer, offset, length);
+                return device.Link.Read(buffer, 0, length, timeout);
+            device.Link.Write(buffer, 0, length);
             return length;
         }
 
