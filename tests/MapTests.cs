@@ -135,7 +135,7 @@ namespace Tests
         }
 
         /// <summary>A mapsforge map file (version 3) of 47-48° N, 7-8° E: its header and one empty sub-file.</summary>
-        static void WriteMapFile(string path)
+        internal static void WriteMapFile(string path)
         {
             var h = new MemoryStream();
             void Put(long value, int bytes) { for (int i = bytes - 1; i >= 0; i--) h.WriteByte((byte)(value >> 8 * i)); }

@@ -92,9 +92,9 @@ namespace GpsPortLib
                 {
                     continue;
                 }
-                catch (IOException)
+                catch (Exception ex) when (ex is IOException || ex is ObjectDisposedException)
                 {
-                    break;          // the device went away
+                    break;          // the device went away, or its stream was closed under the reader
                 }
                 for (int i = 0; i < count; i++)
                     Process(buffer[i]);
