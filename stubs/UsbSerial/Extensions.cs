@@ -12,8 +12,9 @@ namespace Hoho.Android.UsbSerial.Extensions
 {
     public static class UsbSerialProberExtensions
     {
+        /// <summary>The stand-in's device list is at hand, so the task is done at once.</summary>
         public static Task<IList<IUsbSerialDriver>> FindAllDriversAsync(this UsbSerialProber prober, UsbManager manager) =>
-            Task.Run(() => prober.FindAllDrivers(manager));
+            Task.FromResult(prober.FindAllDrivers(manager));
     }
 
     public class SerialDataReceivedArgs : EventArgs

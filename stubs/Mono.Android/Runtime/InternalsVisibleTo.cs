@@ -4,5 +4,4 @@ using System.Runtime.CompilerServices;
 
 [assembly: InternalsVisibleTo("AndroidHost")]
 [assembly: InternalsVisibleTo("Android.Support")]
-[assembly: InternalsVisibleTo("UsbSerial")]
 [assembly: InternalsVisibleTo("OxyPlot.Android")]

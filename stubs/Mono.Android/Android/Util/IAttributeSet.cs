@@ -1,6 +1,5 @@
 // Stand-in of Android's IAttributeSet (Mono.Android): the attributes of a layout element, which
 // LayoutInflater passes to a view's (Context, IAttributeSet) constructor.
-using System.Linq;
 using System.Xml.Linq;
 using Android.Runtime;
 
@@ -8,7 +7,6 @@ namespace Android.Util
 {
     public interface IAttributeSet : IJavaObject
     {
-        int AttributeCount { get; }
         string GetAttributeValue(string namespaceUri, string name);
     }
 
@@ -19,8 +17,6 @@ namespace Android.Util
         readonly XElement element;
 
         public XmlAttributeSet(XElement element) { this.element = element; }
-
-        public int AttributeCount => element.Attributes().Count();
 
         public string GetAttributeValue(string namespaceUri, string name) =>
             element.Attribute(XName.Get(name, namespaceUri ?? ""))?.Value;
