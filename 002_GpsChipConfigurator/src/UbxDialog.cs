@@ -15,7 +15,7 @@ namespace GpsChipConfigurator
     {
         CheckBox CheckAll;
         CheckBox RemainConfig;
-        List<UbxItemsAdapter> Adapters = new List<UbxItemsAdapter>();
+        List<CheckItemsAdapter<UbxItem>> Adapters = new List<CheckItemsAdapter<UbxItem>>();
         List<List<UbxItem>> AdapterListsOriginal;
         List<List<UbxItem>> AdapterListsCopy;
         /// <summary>
@@ -51,7 +51,7 @@ namespace GpsChipConfigurator
             for (int i = 0; i < listIds.Length; i++)
             {
                 var listView = _view.FindViewById<ListView>(listIds[i]);
-                var adapter = new UbxItemsAdapter(Activity, AdapterListsOriginal[i]);
+                var adapter = new CheckItemsAdapter<UbxItem>(Activity, AdapterListsOriginal[i]);
                 Adapters.Add(adapter);
                 listView.Adapter = adapter;
                 listView.ItemClick += ListView_ItemClick;
@@ -72,9 +72,9 @@ namespace GpsChipConfigurator
                 // Restores each item from the snapshot taken when the dialog opened.
                 for (int l = 0; l < Adapters.Count; l++)
                 {
-                    for (int i = 0; i < Adapters[l].UbxItems.Count; i++)
+                    for (int i = 0; i < Adapters[l].Items.Count; i++)
                     {
-                        Adapters[l].UbxItems[i].IsChecked = AdapterListsCopy[l][i].IsChecked;
+                        Adapters[l].Items[i].IsChecked = AdapterListsCopy[l][i].IsChecked;
                     }
                     Adapters[l].NotifyDataSetChanged();
                 }
@@ -94,7 +94,7 @@ namespace GpsChipConfigurator
         {
             foreach (var adapter in Adapters)
             {
-                foreach (var item in adapter.UbxItems)
+                foreach (var item in adapter.Items)
                 {
                     item.IsChecked = e.IsChecked;
                 }
@@ -104,7 +104,7 @@ namespace GpsChipConfigurator
 
         void ListView_ItemClick(object Sender, AdapterView.ItemClickEventArgs e)
         {
-            var adapter = (UbxItemsAdapter)((ListView)Sender).Adapter;
+            var adapter = (CheckItemsAdapter<UbxItem>)((ListView)Sender).Adapter;
             var ubxitem = adapter[e.Position];
             ubxitem.IsChecked = !ubxitem.IsChecked;
             adapter.NotifyDataSetChanged();

@@ -1,27 +1,16 @@
-using System;
-
 namespace GpsChipConfigurator
 {
     /// <summary>
     /// One row of the UBX configuration dialog: the message type, its caption and whether it is
     /// to be enabled.
     /// </summary>
-    public class UbxItem : ICloneable
+    public class UbxItem : CheckItem
     {
-        public UbxItem(string text, bool isChecked, MessageTypeUbx category)
+        public UbxItem(string text, bool isChecked, MessageTypeUbx category) : base(text, isChecked)
         {
-            Text = text;
-            IsChecked = isChecked;
             Category = category;
         }
 
-        public string Text { get; set; }
-        public bool IsChecked { get; set; }
         public MessageTypeUbx Category { get; }
-
-        public object Clone()
-        {
-            return MemberwiseClone();
-        }
     }
 }

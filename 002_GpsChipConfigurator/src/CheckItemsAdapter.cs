@@ -6,24 +6,24 @@ using Android.Widget;
 namespace GpsChipConfigurator
 {
     /// <summary>
-    /// Shows each UBX item as a check box row. The row's box takes no clicks or focus, so a tap
+    /// Shows each item as a check box row. The row's box takes no clicks or focus, so a tap
     /// reaches the list's ItemClick, where the item is toggled.
     /// </summary>
-    public class UbxItemsAdapter : BaseAdapter<UbxItem>
+    public class CheckItemsAdapter<T> : BaseAdapter<T> where T : CheckItem
     {
         Activity context;
 
-        public UbxItemsAdapter(Activity context, List<UbxItem> items)
+        public CheckItemsAdapter(Activity context, List<T> items)
         {
             this.context = context;
-            UbxItems = items;
+            Items = items;
         }
 
-        public List<UbxItem> UbxItems { get; }
+        public List<T> Items { get; }
 
-        public override UbxItem this[int position] => UbxItems[position];
+        public override T this[int position] => Items[position];
 
-        public override int Count => UbxItems.Count;
+        public override int Count => Items.Count;
 
         public override long GetItemId(int position)
         {
@@ -36,8 +36,8 @@ namespace GpsChipConfigurator
             var checkBox = row.FindViewById<CheckBox>(Resource.Id.categories_checkbox);
             checkBox.Focusable = false;
             checkBox.Clickable = false;
-            checkBox.Text = UbxItems[position].Text;
-            checkBox.Checked = UbxItems[position].IsChecked;
+            checkBox.Text = Items[position].Text;
+            checkBox.Checked = Items[position].IsChecked;
             return row;
         }
     }
