@@ -48,6 +48,21 @@ namespace Tests
             { "btnSleep", "btnwakeUp", "btnNmeaConfiguration", "btnUbxConfiguration", "btnResetToDefault", "btnSaveConfiguration", "btnConfigure", "btnNTRIPCfg", "btnMockLocation" };
 
         [Fact]
+        public void OpenWithNoPortChosenShowsTheError()
+        {
+            host = Host.Start(null, TextWriter.Null);
+            var ports = View<Spinner>("spinnersSerialSelection");
+            Assert.True(host.WaitFor(() => ports.Count > 0));
+            host.Ui(() => ((ArrayAdapter)ports.Adapter).Clear()); // as a detach leaves a list with no port
+            host.Run("tap btnOpen");
+            Assert.True(host.WaitFor(() => host.Run("show").StartsWith("Dialog: Error")));
+            host.Run("button OK");
+            var open = View<Button>("btnOpen");
+            Assert.True(host.WaitFor(() => open.Text == "Open" && open.Enabled));
+            Assert.False(View<Button>("btnSleep").Enabled);
+        }
+
+        [Fact]
         public void StartsOnMainPageWithThePortsAndTheSavedSpeedAndRate()
         {
             string dir = Path.Combine(Path.GetTempPath(), "appreceiver-" + Guid.NewGuid().ToString("N"));

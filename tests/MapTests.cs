@@ -88,6 +88,7 @@ namespace Tests
 
             viewer.Reset();
             Assert.Empty(view.Overlays.OfType<Polyline>());
+            host.Run("wait 100"); // a refit already posted runs before the zoom is set
             view.Controller.SetZoom(5);
             Thread.Sleep(1500);
             Assert.Equal(5, view.ZoomLevel);

@@ -90,7 +90,7 @@ namespace Tests
         public void SatellitesTakeTheirSystemFromTalkerOrPrnRange()
         {
             var gsv = (Gpgsv)NmeaMessage.Parse(Sentence("GPGSV,3,2,10,05,40,100,30,33,10,200,,70,,,20,301,05,010,25"));
-            Assert.Equal((3, 2, 10), (gsv.TotalMessages, gsv.MessageNumber, gsv.SVsInView));
+            Assert.Equal((3, 2), (gsv.TotalMessages, gsv.MessageNumber));
             Assert.Equal(new[] { 5, 33, 70, 301 }, gsv.SVs.Select(s => s.PrnNumber));
             Assert.Equal(new[] { SatelliteSystem.Gps, SatelliteSystem.Sbas, SatelliteSystem.Glonass, SatelliteSystem.Galileo }, gsv.SVs.Select(s => s.System));
             Assert.All(gsv.SVs, s => Assert.Equal(SatelliteSystem.Gps, s.SatelliteSystemGsv));

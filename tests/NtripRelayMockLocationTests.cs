@@ -197,12 +197,12 @@ namespace Tests
             Assert.Equal("Stop Mock Location", host.Find<Button>("btnMockLocation").Text);
             Assert.True(host.WaitFor(() => host.Locations.Count >= 4, 10000));
             var last = host.Locations.Last();
-            Match m;
+            MatchCollection rmcs;
             lock (fromReceiver)
-                m = Regex.Matches(fromReceiver.ToString(), @"RMC,[^,]*,A,(\d\d)(\d\d\.\d+),N,(\d{3})(\d\d\.\d+),E").Last();
-            double Degrees(int g) => int.Parse(m.Groups[g].Value) + double.Parse(m.Groups[g + 1].Value, System.Globalization.CultureInfo.InvariantCulture) / 60;
-            Assert.Equal(Degrees(1), last.Latitude, 1e-4);
-            Assert.Equal(Degrees(3), last.Longitude, 1e-4);
+                rmcs = Regex.Matches(fromReceiver.ToString(), @"RMC,[^,]*,A,(\d\d)(\d\d\.\d+),N,(\d{3})(\d\d\.\d+),E");
+            double Degrees(Match m, int g) => int.Parse(m.Groups[g].Value) + double.Parse(m.Groups[g + 1].Value, System.Globalization.CultureInfo.InvariantCulture) / 60;
+            // The location is the app's latest RMC, which may be a fix or two behind the receiver's newest.
+            Assert.Contains(rmcs.TakeLast(3), m => Math.Abs(Degrees(m, 1) - last.Latitude) < 1e-4 && Math.Abs(Degrees(m, 3) - last.Longitude) < 1e-4);
             Assert.Equal(5.0, last.Speed, 0.01); // the receiver's 9.719 knots
 
             host.Run("tap btnMockLocation");

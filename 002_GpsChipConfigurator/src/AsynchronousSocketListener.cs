@@ -35,8 +35,13 @@ namespace GpsChipConfigurator
             listener.BeginAccept(AcceptCallback, listener);
         }
 
+        /// <summary>
+        /// Closes the listener and every client, and lets go of the data handlers, which belong to
+        /// the activity that is ending.
+        /// </summary>
         public static void StopListening()
         {
+            OnDataReceived = null;
             listener?.Close();
             listener = null;
             lock (clients)

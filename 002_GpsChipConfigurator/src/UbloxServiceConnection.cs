@@ -5,7 +5,7 @@ namespace GpsChipConfigurator.MocLocService
 {
     /// <summary>
     /// The connection FragmentMain binds UbloxDroidService with; Binder is set once the service is
-    /// connected and null before and after.
+    /// connected.
     /// </summary>
     public class UbloxServiceConnection : Java.Lang.Object, IServiceConnection
     {

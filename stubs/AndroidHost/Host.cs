@@ -1,8 +1,9 @@
-// The host's in-process API, which the program and the tests use: Start loads the app beside the
-// program, starts the outside world's stand-ins (the u-blox receiver as a USB device, a bonded
-// Bluetooth device and a serial device through a pseudo-terminal; the NTRIP caster), creates the
-// Application and the launcher activity, and Run performs one command on the UI thread:
-//   show | page N | tap ID [POS] | type ID TEXT | select ID POS | menu ID | button TEXT | back | wait MS | quit
+// Stand-in of Android's system side (launcher, lifecycle, input). The host's in-process API, which
+// the program and the tests use: Start loads the app beside the program, starts the outside world's
+// stand-ins (the u-blox receiver as a USB device, a bonded Bluetooth device and a serial device
+// through a pseudo-terminal; the NTRIP caster), creates the Application and the launcher activity,
+// and Run performs one command on the UI thread: show | page N | tap ID [POS] | type ID TEXT |
+// select ID POS | menu ID | button TEXT | back | wait MS | quit
 using System;
 using System.Collections.Generic;
 using System.IO;

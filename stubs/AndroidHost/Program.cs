@@ -1,5 +1,6 @@
-// The host's program: starts the app with the outside world's stand-ins, then runs one command a
-// line from standard input (see Host.Run) until `quit` or the end of the input.
+// Stand-in of Android's system side (launcher, lifecycle, input). The host's program: starts the
+// app with the outside world's stand-ins, then runs one command a line from standard input (see
+// Host.Run) until `quit` or the end of the input.
 using System;
 
 namespace AndroidHost

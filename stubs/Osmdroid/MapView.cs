@@ -29,7 +29,12 @@ namespace Osmdroid.Views
             TileProvider = new MapTileProviderBasic(context, TileSourceFactory.Mapnik);
         }
 
-        public MapView(Context context, IAttributeSet attrs) : this(context) { }
+        /// <summary>A map from a layout; nothing lays views out here, so it takes a phone screen's size.</summary>
+        public MapView(Context context, IAttributeSet attrs) : this(context)
+        {
+            Width = 1080;
+            Height = 1200;
+        }
 
         public event EventHandler<ZoomEventArgs> Zoom;
 

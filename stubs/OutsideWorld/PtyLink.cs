@@ -74,8 +74,8 @@ namespace OutsideWorld
 
         void Queue(byte[] data)
         {
-            if (!disposed)
-                toApp.TryAdd(data);
+            try { toApp.TryAdd(data); }
+            catch (InvalidOperationException) { } // the link is closed
         }
 
         void Read()

@@ -64,18 +64,21 @@ namespace OutsideWorld
 
         public void Dispose()
         {
-            disposed = true;
-            replies.CompleteAdding();
+            lock (gate)
+            {
+                disposed = true;
+                replies.CompleteAdding();
+            }
             thread?.Join(2000);
         }
 
         /// <summary>Bytes from the app; frames may be split across calls.</summary>
         public void Input(byte[] data, int offset, int count)
         {
-            if (disposed)
-                return;
             lock (gate)
             {
+                if (disposed)
+                    return;
                 if (asleep)
                 {
                     asleep = false;

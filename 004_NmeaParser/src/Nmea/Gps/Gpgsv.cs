@@ -7,8 +7,6 @@ namespace NmeaParser.Nmea.Gps
     {
         public int TotalMessages { get; private set; }
         public int MessageNumber { get; private set; }
-        /// <summary>Satellites in view of this talker, over all its GSV sentences.</summary>
-        public int SVsInView { get; private set; }
         /// <summary>The satellites of this sentence.</summary>
         public List<SatelliteVehicle> SVs { get; } = new List<SatelliteVehicle>();
 
@@ -16,7 +14,6 @@ namespace NmeaParser.Nmea.Gps
         {
             TotalMessages = Integer(fields, 1);
             MessageNumber = Integer(fields, 2);
-            SVsInView = Integer(fields, 3);
             SatelliteSystem talker = SatelliteVehicle.SystemOfTalker(fields[0].Substring(0, 2));
             // Four fields a satellite; NMEA 4.10 adds one signal id field at the end.
             for (int i = 4; i + 3 < fields.Length; i += 4)

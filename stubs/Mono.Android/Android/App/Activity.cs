@@ -44,9 +44,11 @@ namespace Android.App
         public View FindViewById(int id) => ContentView?.FindViewById(id);
         public T FindViewById<T>(int id) where T : View => FindViewById(id) as T;
 
+        /// <summary>The UI thread of the app's process that made this activity.</summary>
+        readonly Looper looper = Looper.MainLooper;
+
         public void RunOnUiThread(Action action)
         {
-            var looper = Looper.MainLooper;
             if (looper == null)
                 return; // the app's process has ended
             if (looper.IsCurrentThread) action();

@@ -63,6 +63,7 @@ namespace Android.App
             lock (receivers) receivers.Clear();
             lock (services) services.Clear();
             lock (systemServices) systemServices.Clear();
+            Android.Content.SharedPreferences.CloseAll();
             Application = null;
         }
 

@@ -59,6 +59,12 @@ namespace Android.Content
             }
         }
 
+        /// <summary>Forgets the opened preferences as the app's process ends; the next process reads them from their files.</summary>
+        internal static void CloseAll()
+        {
+            lock (opened) opened.Clear();
+        }
+
         public ISharedPreferencesEditor Edit() => new Editor(this);
         public bool GetBoolean(string key, bool defValue) => Get(key, defValue);
         public int GetInt(string key, int defValue) => Get(key, defValue);

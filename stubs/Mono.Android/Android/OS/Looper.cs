@@ -26,10 +26,10 @@ namespace Android.OS
         /// <summary>Starts the UI thread (the host does this once, before the app starts).</summary>
         internal static Looper PrepareMainLooper() => MainLooper = new Looper();
 
-        internal void Post(Action action)
+        internal bool Post(Action action)
         {
-            try { queue.Add(action); }
-            catch (InvalidOperationException) { } // the app's process has ended
+            try { queue.Add(action); return true; }
+            catch (InvalidOperationException) { return false; } // the app's process has ended
         }
 
         internal void PostDelayed(Action action, long delayMillis)
@@ -46,7 +46,8 @@ namespace Android.OS
             Exception error = null;
             using (var done = new ManualResetEventSlim())
             {
-                Post(() => { try { action(); } catch (Exception e) { error = e; } finally { done.Set(); } });
+                if (!Post(() => { try { action(); } catch (Exception e) { error = e; } finally { done.Set(); } }))
+                    throw new InvalidOperationException("The app's UI thread has ended.");
                 done.Wait();
             }
             if (error != null)
