@@ -24,14 +24,10 @@ namespace Mapsforge.Java.Datastore
     public class MultiMapDataStore : MapDataStore
     {
         readonly List<MapDataStore> mapDatabases = new List<MapDataStore>();
-        readonly DataPolicy dataPolicy;
         BoundingBox boundingBox;
 
         [JavaMember("<init>", "(Lorg/mapsforge/map/datastore/MultiMapDataStore$DataPolicy;)V")]
-        public MultiMapDataStore(DataPolicy dataPolicy)
-        {
-            this.dataPolicy = dataPolicy;
-        }
+        public MultiMapDataStore(DataPolicy dataPolicy) { }
 
         [JavaMember("addMapDataStore", "(Lorg/mapsforge/map/datastore/MapDataStore;ZZ)V")]
         public void AddMapDataStore(MapDataStore mapDataStore, bool useStartZoomLevel, bool useStartPosition)
@@ -53,9 +49,7 @@ namespace Mapsforge.Java.Datastore
         [JavaStandIn("org/mapsforge/map/datastore/MultiMapDataStore$DataPolicy")]
         public sealed class DataPolicy : JavaEnum
         {
-            public static readonly DataPolicy RETURN_FIRST = new DataPolicy("RETURN_FIRST", 0);
             public static readonly DataPolicy RETURN_ALL = new DataPolicy("RETURN_ALL", 1);
-            public static readonly DataPolicy DEDUPLICATE = new DataPolicy("DEDUPLICATE", 2);
 
             DataPolicy(string name, int ordinal) : base(name, ordinal) { }
         }
@@ -73,25 +67,13 @@ namespace Mapsforge.Java.Reader
         public MapFileException(string message) : base(message) { }
     }
 
-    /// <summary>One zoom interval of a map file: its base zoom level, zoom range and sub-file.</summary>
-    public class SubFileParameter
-    {
-        public sbyte BaseZoomLevel, ZoomLevelMin, ZoomLevelMax;
-        public long StartAddress, SubFileSize;
-    }
-
     [JavaStandIn("org/mapsforge/map/reader/MapFile")]
     public class MapFile : MapDataStore
     {
         const string MagicByte = "mapsforge binary OSM";
         const int HeaderSizeMin = 70, HeaderSizeMax = 1000000;
 
-        public int FileVersion;
-        public long MapDate;
         public BoundingBox Box;
-        public int TilePixelSize;
-        public string ProjectionName;
-        public readonly List<SubFileParameter> SubFiles = new List<SubFileParameter>();
 
         [JavaMember("<init>", "(Ljava/io/File;)V")]
         public MapFile(global::Java.IO.File mapFile)
@@ -132,22 +114,22 @@ namespace Mapsforge.Java.Reader
                 throw new MapFileException("invalid remaining header size: " + headerSize);
             var h = new HeaderReader(stream, headerSize, "reading header data has failed: " + headerSize);
 
-            FileVersion = h.Int();
-            if (FileVersion < 3 || FileVersion > 5)
-                throw new MapFileException("unsupported file version: " + FileVersion);
+            int fileVersion = h.Int();
+            if (fileVersion < 3 || fileVersion > 5)
+                throw new MapFileException("unsupported file version: " + fileVersion);
             long headerFileSize = h.Long();
             if (headerFileSize != fileSize)
                 throw new MapFileException("invalid file size: " + headerFileSize);
-            MapDate = h.Long();
-            if (MapDate < 1200000000000L)
-                throw new MapFileException("invalid map date: " + MapDate);
+            long mapDate = h.Long();
+            if (mapDate < 1200000000000L)
+                throw new MapFileException("invalid map date: " + mapDate);
             double minLatitude = h.Int() / 1000000.0, minLongitude = h.Int() / 1000000.0;
             double maxLatitude = h.Int() / 1000000.0, maxLongitude = h.Int() / 1000000.0;
             Box = new BoundingBox(minLatitude, minLongitude, maxLatitude, maxLongitude);
-            TilePixelSize = h.Short();
-            ProjectionName = h.String();
-            if (ProjectionName != "Mercator")
-                throw new MapFileException("unsupported projection: " + ProjectionName);
+            h.Short(); // tile pixel size
+            string projectionName = h.String();
+            if (projectionName != "Mercator")
+                throw new MapFileException("unsupported projection: " + projectionName);
 
             // Optional fields: debug (0x80), start position (0x40), start zoom level (0x20),
             // language preference (0x10), comment (0x08), created by (0x04).
@@ -172,12 +154,12 @@ namespace Mapsforge.Java.Reader
                 throw new MapFileException("invalid number of sub-files: " + subFiles);
             for (int i = 0; i < subFiles; i++)
             {
-                var p = new SubFileParameter { BaseZoomLevel = (sbyte)h.Byte(), ZoomLevelMin = (sbyte)h.Byte(), ZoomLevelMax = (sbyte)h.Byte() };
-                p.StartAddress = h.Long();
-                p.SubFileSize = h.Long();
-                if (p.ZoomLevelMin > p.ZoomLevelMax)
-                    throw new MapFileException("invalid zoom level range: " + p.ZoomLevelMin + ' ' + p.ZoomLevelMax);
-                SubFiles.Add(p);
+                h.Byte(); // base zoom level
+                sbyte zoomLevelMin = (sbyte)h.Byte(), zoomLevelMax = (sbyte)h.Byte();
+                h.Long(); // start address
+                h.Long(); // sub-file size
+                if (zoomLevelMin > zoomLevelMax)
+                    throw new MapFileException("invalid zoom level range: " + zoomLevelMin + ' ' + zoomLevelMax);
             }
         }
 
@@ -230,9 +212,6 @@ namespace Mapsforge.Java.Reader
     public class ReadBuffer
     {
         static int maximumBufferSize = 8000000;
-
-        [JavaMember("getMaximumBufferSize", "()I")]
-        public static int GetMaximumBufferSize() => maximumBufferSize;
 
         [JavaMember("setMaximumBufferSize", "(I)V")]
         public static void SetMaximumBufferSize(int size)

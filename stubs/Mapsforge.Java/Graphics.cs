@@ -12,17 +12,12 @@ namespace Mapsforge.Java.Graphics
     {
         public static AndroidGraphicFactory INSTANCE;
 
-        readonly Application application;
-
-        AndroidGraphicFactory(Application application)
-        {
-            this.application = application;
-        }
+        AndroidGraphicFactory() { }
 
         [JavaMember("createInstance", "(Landroid/app/Application;)V")]
         public static void CreateInstance(Application application)
         {
-            INSTANCE = new AndroidGraphicFactory(application);
+            INSTANCE = new AndroidGraphicFactory();
         }
 
         [JavaMember("getBitmap", "(Lorg/mapsforge/core/graphics/Bitmap;)Landroid/graphics/Bitmap;")]

@@ -15,7 +15,6 @@ namespace Mapsforge.Java.Layer
     public class DisplayModel
     {
         static float defaultUserScaleFactor = 1f;
-        int fixedTileSize;
 
         [JavaMember("<init>", "()V")]
         public DisplayModel() { }
@@ -24,10 +23,7 @@ namespace Mapsforge.Java.Layer
         public static float GetDefaultUserScaleFactor() => defaultUserScaleFactor;
 
         [JavaMember("setFixedTileSize", "(I)V")]
-        public void SetFixedTileSize(int tileSize)
-        {
-            fixedTileSize = tileSize;
-        }
+        public void SetFixedTileSize(int tileSize) { }
     }
 
     [JavaStandIn("org/mapsforge/map/layer/cache/InMemoryTileCache", "org/mapsforge/map/layer/cache/TileCache", "org/mapsforge/map/model/common/ObservableInterface")]
@@ -93,13 +89,11 @@ namespace Mapsforge.Java.Layer
         const sbyte ZoomMax = 22;
 
         public AndroidGraphicFactory graphicFactory;
-        public MapDataStore mapDataStore;
 
         [JavaMember("<init>", "(Lorg/mapsforge/map/datastore/MapDataStore;Lorg/mapsforge/core/graphics/GraphicFactory;Lorg/mapsforge/map/layer/cache/TileCache;Lorg/mapsforge/map/layer/labels/TileBasedLabelStore;ZZ)V")]
         public DatabaseRenderer(MapDataStore mapDataStore, AndroidGraphicFactory graphicFactory, InMemoryTileCache tileCache,
             TileBasedLabelStore labelStore, bool renderLabels, bool cacheLabels)
         {
-            this.mapDataStore = mapDataStore;
             this.graphicFactory = graphicFactory;
         }
 

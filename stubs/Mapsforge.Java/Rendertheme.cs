@@ -22,7 +22,6 @@ namespace Mapsforge.Java.Rendertheme
     [JavaStandIn("org/mapsforge/map/rendertheme/InternalRenderTheme", "org/mapsforge/map/rendertheme/XmlRenderTheme")]
     public sealed class InternalRenderTheme : JavaEnum, XmlRenderTheme
     {
-        public static readonly InternalRenderTheme DEFAULT = new InternalRenderTheme("DEFAULT", 0);
         public static readonly InternalRenderTheme OSMARENDER = new InternalRenderTheme("OSMARENDER", 1);
 
         InternalRenderTheme(string name, int ordinal) : base(name, ordinal) { }
@@ -96,7 +95,6 @@ namespace Mapsforge.Java.Rendertheme
         readonly ManualResetEventSlim done = new ManualResetEventSlim();
         RenderTheme renderTheme;
         Exception failure;
-        int refCount = 1;
 
         [JavaMember("<init>", "(Lorg/mapsforge/core/graphics/GraphicFactory;Lorg/mapsforge/map/rendertheme/XmlRenderTheme;Lorg/mapsforge/map/model/DisplayModel;)V")]
         public RenderThemeFuture(AndroidGraphicFactory graphicFactory, XmlRenderTheme xmlRenderTheme, DisplayModel displayModel)
@@ -131,9 +129,6 @@ namespace Mapsforge.Java.Rendertheme
         }
 
         [JavaMember("decrementRefCount", "()V")]
-        public void DecrementRefCount()
-        {
-            Interlocked.Decrement(ref refCount);
-        }
+        public void DecrementRefCount() { }
     }
 }

@@ -45,32 +45,9 @@ namespace Android.Runtime
         public static sbyte CallByteMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { var r = JavaStandIns.Call(jobject, jmethod, parms); return As<sbyte>(r); }
         public static sbyte CallNonvirtualByteMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallByteMethod(jobject, jmethod, (JValue*)null);
         public static sbyte CallNonvirtualByteMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallByteMethod(jobject, jmethod, parms);
-        public static sbyte CallStaticByteMethod(IntPtr jclass, IntPtr jmethod) => CallByteMethod(jclass, jmethod, (JValue*)null);
-        public static sbyte CallStaticByteMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => CallByteMethod(jclass, jmethod, parms);
         public static sbyte GetByteField(IntPtr jobject, IntPtr jfieldID) { var r = JavaStandIns.GetField(jobject, jfieldID); return As<sbyte>(r); }
-        public static sbyte GetStaticByteField(IntPtr jclass, IntPtr jfieldID) => GetByteField(jclass, jfieldID);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, sbyte val) => JavaStandIns.SetField(jobject, jfieldID, val);
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, sbyte val) => JavaStandIns.SetField(jclass, jfieldID, val);
-        public static char CallCharMethod(IntPtr jobject, IntPtr jmethod) => CallCharMethod(jobject, jmethod, (JValue*)null);
-        public static char CallCharMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { var r = JavaStandIns.Call(jobject, jmethod, parms); return As<char>(r); }
-        public static char CallNonvirtualCharMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallCharMethod(jobject, jmethod, (JValue*)null);
-        public static char CallNonvirtualCharMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallCharMethod(jobject, jmethod, parms);
-        public static char CallStaticCharMethod(IntPtr jclass, IntPtr jmethod) => CallCharMethod(jclass, jmethod, (JValue*)null);
-        public static char CallStaticCharMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => CallCharMethod(jclass, jmethod, parms);
-        public static char GetCharField(IntPtr jobject, IntPtr jfieldID) { var r = JavaStandIns.GetField(jobject, jfieldID); return As<char>(r); }
-        public static char GetStaticCharField(IntPtr jclass, IntPtr jfieldID) => GetCharField(jclass, jfieldID);
-        public static void SetField(IntPtr jobject, IntPtr jfieldID, char val) => JavaStandIns.SetField(jobject, jfieldID, val);
-        public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, char val) => JavaStandIns.SetField(jclass, jfieldID, val);
-        public static short CallShortMethod(IntPtr jobject, IntPtr jmethod) => CallShortMethod(jobject, jmethod, (JValue*)null);
-        public static short CallShortMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { var r = JavaStandIns.Call(jobject, jmethod, parms); return As<short>(r); }
-        public static short CallNonvirtualShortMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallShortMethod(jobject, jmethod, (JValue*)null);
-        public static short CallNonvirtualShortMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallShortMethod(jobject, jmethod, parms);
-        public static short CallStaticShortMethod(IntPtr jclass, IntPtr jmethod) => CallShortMethod(jclass, jmethod, (JValue*)null);
-        public static short CallStaticShortMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => CallShortMethod(jclass, jmethod, parms);
-        public static short GetShortField(IntPtr jobject, IntPtr jfieldID) { var r = JavaStandIns.GetField(jobject, jfieldID); return As<short>(r); }
-        public static short GetStaticShortField(IntPtr jclass, IntPtr jfieldID) => GetShortField(jclass, jfieldID);
-        public static void SetField(IntPtr jobject, IntPtr jfieldID, short val) => JavaStandIns.SetField(jobject, jfieldID, val);
-        public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, short val) => JavaStandIns.SetField(jclass, jfieldID, val);
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod) => CallIntMethod(jobject, jmethod, (JValue*)null);
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { var r = JavaStandIns.Call(jobject, jmethod, parms); return As<int>(r); }
         public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallIntMethod(jobject, jmethod, (JValue*)null);
@@ -88,7 +65,6 @@ namespace Android.Runtime
         public static long CallStaticLongMethod(IntPtr jclass, IntPtr jmethod) => CallLongMethod(jclass, jmethod, (JValue*)null);
         public static long CallStaticLongMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => CallLongMethod(jclass, jmethod, parms);
         public static long GetLongField(IntPtr jobject, IntPtr jfieldID) { var r = JavaStandIns.GetField(jobject, jfieldID); return As<long>(r); }
-        public static long GetStaticLongField(IntPtr jclass, IntPtr jfieldID) => GetLongField(jclass, jfieldID);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, long val) => JavaStandIns.SetField(jobject, jfieldID, val);
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, long val) => JavaStandIns.SetField(jclass, jfieldID, val);
         public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod) => CallFloatMethod(jobject, jmethod, (JValue*)null);
@@ -98,7 +74,6 @@ namespace Android.Runtime
         public static float CallStaticFloatMethod(IntPtr jclass, IntPtr jmethod) => CallFloatMethod(jclass, jmethod, (JValue*)null);
         public static float CallStaticFloatMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => CallFloatMethod(jclass, jmethod, parms);
         public static float GetFloatField(IntPtr jobject, IntPtr jfieldID) { var r = JavaStandIns.GetField(jobject, jfieldID); return As<float>(r); }
-        public static float GetStaticFloatField(IntPtr jclass, IntPtr jfieldID) => GetFloatField(jclass, jfieldID);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, float val) => JavaStandIns.SetField(jobject, jfieldID, val);
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, float val) => JavaStandIns.SetField(jclass, jfieldID, val);
         public static double CallDoubleMethod(IntPtr jobject, IntPtr jmethod) => CallDoubleMethod(jobject, jmethod, (JValue*)null);
@@ -108,7 +83,6 @@ namespace Android.Runtime
         public static double CallStaticDoubleMethod(IntPtr jclass, IntPtr jmethod) => CallDoubleMethod(jclass, jmethod, (JValue*)null);
         public static double CallStaticDoubleMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => CallDoubleMethod(jclass, jmethod, parms);
         public static double GetDoubleField(IntPtr jobject, IntPtr jfieldID) { var r = JavaStandIns.GetField(jobject, jfieldID); return As<double>(r); }
-        public static double GetStaticDoubleField(IntPtr jclass, IntPtr jfieldID) => GetDoubleField(jclass, jfieldID);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, double val) => JavaStandIns.SetField(jobject, jfieldID, val);
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, double val) => JavaStandIns.SetField(jclass, jfieldID, val);
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => CallObjectMethod(jobject, jmethod, (JValue*)null);
@@ -132,13 +106,6 @@ namespace Android.Runtime
         public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallBooleanMethod(jclass, jmethod, p); }
         public static sbyte CallByteMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallByteMethod(jobject, jmethod, p); }
         public static sbyte CallNonvirtualByteMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallByteMethod(jobject, jmethod, p); }
-        public static sbyte CallStaticByteMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallByteMethod(jclass, jmethod, p); }
-        public static char CallCharMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallCharMethod(jobject, jmethod, p); }
-        public static char CallNonvirtualCharMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallCharMethod(jobject, jmethod, p); }
-        public static char CallStaticCharMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallCharMethod(jclass, jmethod, p); }
-        public static short CallShortMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallShortMethod(jobject, jmethod, p); }
-        public static short CallNonvirtualShortMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallShortMethod(jobject, jmethod, p); }
-        public static short CallStaticShortMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallShortMethod(jclass, jmethod, p); }
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallIntMethod(jobject, jmethod, p); }
         public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallIntMethod(jobject, jmethod, p); }
         public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallIntMethod(jclass, jmethod, p); }
@@ -199,7 +166,6 @@ namespace Android.Runtime
 
         public static IntPtr NewGlobalRef(IntPtr jobject) => jobject;
         public static void DeleteGlobalRef(IntPtr jobject) { }
-        public static IntPtr NewLocalRef(IntPtr jobject) => jobject;
         public static void DeleteLocalRef(IntPtr jobject) { }
 
         public static IntPtr GetObjectClass(IntPtr jobject) => FindClass(JavaStandIns.ClassName(JniHandles.FromHandle(jobject)));

@@ -1,6 +1,5 @@
 // Stand-in of Android's ContextWrapper (Mono.Android); see README.md.
 using System;
-using Android.App;
 using Android.Runtime;
 
 namespace Android.Content
@@ -9,7 +8,5 @@ namespace Android.Content
     {
         public ContextWrapper() { }
         protected ContextWrapper(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-        public Context BaseContext => AppProcess.Application;
     }
 }

@@ -7,8 +7,6 @@ namespace Android.Content
 {
     public partial class Intent : Java.Lang.Object
     {
-        readonly Dictionary<string, object> extras = new Dictionary<string, object>();
-
         public Intent() { }
         public Intent(string action) { Action = action; }
         public Intent(Context packageContext, Type type) { Component = type; }
@@ -19,8 +17,8 @@ namespace Android.Content
         /// <summary>The class of the activity or service the intent names.</summary>
         internal Type Component { get; }
 
-        public int GetIntExtra(string name, int defaultValue) => extras.TryGetValue(name, out var v) && v is int i ? i : defaultValue;
-        public Java.Lang.Object GetParcelableExtra(string name) => extras.TryGetValue(name, out var v) ? v as Java.Lang.Object : null;
+        public int GetIntExtra(string name, int defaultValue) => defaultValue;
+        public Java.Lang.Object GetParcelableExtra(string name) => null;
     }
 
     public partial class IntentFilter : Java.Lang.Object
@@ -31,7 +29,6 @@ namespace Android.Content
         public IntentFilter(string action) { actions.Add(action); }
         protected IntentFilter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public void AddAction(string action) => actions.Add(action);
         public bool HasAction(string action) => actions.Contains(action);
     }
 

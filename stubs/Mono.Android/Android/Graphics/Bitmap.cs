@@ -26,8 +26,6 @@ namespace Android.Graphics
 
         public int GetPixel(int x, int y) => pixels[y * Width + x];
 
-        public void SetPixel(int x, int y, int color) => pixels[y * Width + x] = color;
-
         /// <summary>Stand-in of Android's Bitmap.Config, a Java enum.</summary>
         public sealed class Config : Java.Lang.Object
         {

@@ -14,8 +14,6 @@ namespace Android.Graphics
         public byte G => (byte)(argb >> 8);
         public byte B => (byte)argb;
 
-        public int ToArgb() => argb;
-
         public static implicit operator int(Color color) => color.argb;
         public static explicit operator Color(int argb) => new Color(argb);
 

@@ -1,7 +1,6 @@
 // Stand-in of Android's layouts and simple widgets (Mono.Android): FrameLayout, ScrollView,
 // ProgressBar, SeekBar, TabHost and TabWidget.
 using System;
-using System.Collections.Generic;
 using Android.Content;
 using Android.Graphics;
 using Android.Runtime;
@@ -107,8 +106,6 @@ namespace Android.Widget
 
     public partial class TabHost : FrameLayout
     {
-        readonly List<TabSpec> tabs = new List<TabSpec>();
-
         public TabHost(Context context) : base(context) { }
         public TabHost(Context context, IAttributeSet attrs) : base(context) { }
         protected TabHost(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
@@ -128,7 +125,6 @@ namespace Android.Widget
         public void AddTab(TabSpec tabSpec)
         {
             tabWidget.AddView(new TextView(Context) { Text = tabSpec.Indicator });
-            tabs.Add(tabSpec);
         }
 
         public partial class TabSpec : Java.Lang.Object
@@ -138,10 +134,9 @@ namespace Android.Widget
 
             public string Tag { get; }
             internal string Indicator;
-            internal int ContentId;
 
             public TabSpec SetIndicator(string label) { Indicator = label; return this; }
-            public TabSpec SetContent(int viewId) { ContentId = viewId; return this; }
+            public TabSpec SetContent(int viewId) => this;
         }
     }
 }

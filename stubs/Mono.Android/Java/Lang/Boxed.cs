@@ -12,8 +12,6 @@ namespace Java.Lang
         public Byte(sbyte value) : base(JniHandles.ToHandle(value), JniHandleOwnership.DoNotTransfer) { }
 
         Byte(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-        public sbyte SByteValue() => (sbyte)JniHandles.FromHandle(Handle);
     }
 
     [Register("java/lang/Double", DoNotGenerateAcw = true)]
@@ -22,7 +20,5 @@ namespace Java.Lang
         public Double(double value) : base(JniHandles.ToHandle(value), JniHandleOwnership.DoNotTransfer) { }
 
         Double(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-        public double DoubleValue() => (double)JniHandles.FromHandle(Handle);
     }
 }
