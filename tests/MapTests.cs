@@ -3,11 +3,9 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using Android.Graphics;
-using Android.Graphics.Drawables;
 using Android.Preferences;
 using AndroidHost;
 using ModuleOsmMap;
-using Osmdroid.TileProvider;
 using Osmdroid.Util;
 using Osmdroid.Views;
 using Osmdroid.Views.Overlay;
@@ -15,22 +13,28 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The map module's jobs, through MapViewer and OsmControllerImpl on a map view in the running app's activity.</summary>
+    /// <summary>The map module's jobs, through MapViewer and OsmControllerImpl on a map view in the running app's activity, and the offline map of the app's map page.</summary>
     [Collection("Host")]
     public class MapTests : IDisposable
     {
-        readonly Host host = Host.Start(console: TextWriter.Null);
+        readonly string data = Directory.CreateTempSubdirectory("maps-").FullName;
+        Host host;
         readonly Bitmap icon = Bitmap.CreateBitmap(16, 16, Bitmap.Config.Argb8888);
         readonly MapView view;
 
         public MapTests()
         {
+            host = Host.Start(data, TextWriter.Null);
             view = new MapView(host.Activity) { Width = 512, Height = 512 };
         }
 
-        public void Dispose() => host.Dispose();
+        public void Dispose()
+        {
+            host.Dispose();
+            Directory.Delete(data, true);
+        }
 
-        MapViewer Viewer(string mapPath = null) => new MapViewer(view, icon, icon, host.Activity, mapPath);
+        MapViewer Viewer() => new MapViewer(view, icon, icon, host.Activity, null);
 
         static OsmPoint Fix(double lat, double lon, double course) => new OsmPoint(lat, lon, course: course, active: true);
 
@@ -109,30 +113,30 @@ namespace Tests
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
-        public void OfflineMapRendersTilesFromMapFilesOnly(bool mapFile)
+        public void OfflineMapSetInPreferencesDrawsTheMapFilesTilesFromTheAppsStart(bool mapFile)
         {
             string dir = Directory.CreateTempSubdirectory().FullName;
             if (mapFile)
                 WriteMapFile(Path.Combine(dir, "area.map"));
             else
                 File.WriteAllText(Path.Combine(dir, "area.map"), "not a map file");
-            PreferenceManager.GetDefaultSharedPreferences(host.Activity).Edit().PutBoolean("notif", true).Commit();
+            PreferenceManager.GetDefaultSharedPreferences(host.Activity).Edit().PutBoolean("notif", true).PutString("OsmMapPath", dir).Commit();
+            host.Dispose();
             var console = Console.Out;
             var output = new StringWriter();
             Console.SetOut(output);
-            try { Viewer(dir); }
+            try { host = Host.Start(data, TextWriter.Null); }
             finally { Console.SetOut(console); }
 
-            if (!mapFile)
+            Assert.Equal("", host.Run("page 1"));
+            string screen = host.Run("show");
+            if (mapFile)
+                Assert.Matches(@"source rendertheme-v4 \(MapsForgeTileProvider\), centre tile \S+ 256x256 #FFF4EBE1", screen); // the render theme's map-background
+            else
             {
-                Assert.IsType<MapTileProviderBasic>(view.TileProvider);
+                Assert.Contains("source Mapnik (MapTileProviderBasic)", screen);
                 Assert.Contains("magic", output.ToString());
-                return;
             }
-            var provider = Assert.IsType<MapsForgeTileProvider>(view.TileProvider);
-            var tile = Assert.IsType<BitmapDrawable>(provider.GetMapTile(new MapTile(10, 533, 358))).Bitmap;
-            Assert.Equal(256, tile.Width);
-            Assert.Equal(unchecked((int)0xFFF4EBE1), tile.GetPixel(128, 128)); // the render theme's map-background
         }
 
         /// <summary>A mapsforge map file (version 3) of 47-48° N, 7-8° E: its header and one empty sub-file.</summary>

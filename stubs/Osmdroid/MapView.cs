@@ -1,7 +1,10 @@
 // Stand-in of the osmdroid binding (Osmdroid.Views): MapView, its controller and projection. The view
-// keeps its centre and zoom in the Web Mercator tile system of osmdroid (256-pixel tiles); it draws nothing.
+// keeps its centre and zoom in the Web Mercator tile system of osmdroid (256-pixel tiles); it paints no
+// pixels, but the host's `show` reads what a screen would draw: the centre tile and the overlays.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Text;
 using Android.Content;
 using Android.Graphics;
 using Android.Runtime;
@@ -18,7 +21,6 @@ namespace Osmdroid.Views
     [Register("org/osmdroid/views/MapView", DoNotGenerateAcw = true)]
     public class MapView : Android.Views.ViewGroup
     {
-        const int MaxZoomLevel = 22;
         int minZoomLevel;
         MapTileProviderBase tileProvider;
 
@@ -42,6 +44,8 @@ namespace Osmdroid.Views
         public DefaultOverlayManager OverlayManager { get; }
         public IList<Overlay.Overlay> Overlays => OverlayManager;
         public int ZoomLevel { get; private set; }
+        /// <summary>As in osmdroid, the tile source's highest zoom.</summary>
+        int MaxZoomLevel => tileProvider.TileSource.MaximumZoomLevel;
         public IGeoPoint MapCenter { get; private set; } = new GeoPoint(0, 0);
         public Projection Projection => new Projection(this);
 
@@ -89,6 +93,42 @@ namespace Osmdroid.Views
             }
             MapCenter = new GeoPoint((boundingBox.LatNorth + boundingBox.LatSouth) / 2, (boundingBox.LonEast + boundingBox.LonWest) / 2);
         }
+
+        /// <summary>
+        /// The centre and zoom; the tile source and the centre tile as the tile provider gives it now;
+        /// each marker drawn (its icon, position and turn) and each track (points, colour).
+        /// </summary>
+        internal override string Describe()
+        {
+            var sb = new StringBuilder("centre " + Format(MapCenter.Latitude) + ", " + Format(MapCenter.Longitude) + " zoom " + ZoomLevel);
+            int n = 1 << ZoomLevel;
+            int tileX = Math.Clamp((int)(X(MapCenter.Longitude) * n), 0, n - 1), tileY = Math.Clamp((int)(Y(MapCenter.Latitude) * n), 0, n - 1);
+            var tile = TileProvider.GetMapTile(new MapTile(ZoomLevel, tileX, tileY)) as Android.Graphics.Drawables.BitmapDrawable;
+            sb.Append("\n    tiles: source ").Append(TileProvider.TileSource.Name()).Append(" (").Append(TileProvider.GetType().Name).Append("), centre tile ")
+                .Append(ZoomLevel + "/" + tileX + "/" + tileY + " ")
+                .Append(tile == null ? "not loaded" : tile.Bitmap.Width + "x" + tile.Bitmap.Height + " #" + tile.Bitmap.GetPixel(tile.Bitmap.Width / 2, tile.Bitmap.Height / 2).ToString("X8"));
+            var canvas = new Canvas();
+            var overlays = new List<string>();
+            foreach (var overlay in Overlays)
+            {
+                int drawn = canvas.Drawn.Count;
+                overlay.Draw(canvas, this, false);
+                for (int i = drawn; i < canvas.Drawn.Count; i++)
+                {
+                    var (bitmap, x, y, degrees) = canvas.Drawn[i];
+                    double size = TileSystem.MapSize(ZoomLevel);
+                    double latitude = Latitude(Y(MapCenter.Latitude) + (y - Height / 2.0) / size), longitude = (X(MapCenter.Longitude) + (x - Width / 2.0) / size) * 360 - 180;
+                    overlays.Add("marker " + bitmap.Name + " at " + Format(latitude) + ", " + Format(longitude) + " turned " + Math.Round(degrees) + "°");
+                }
+                if (overlay is Polyline track)
+                    overlays.Add("track " + track.Points.Count + " points #" + track.Color.ToString("X8"));
+            }
+            if (overlays.Count > 0)
+                sb.Append("\n    overlays: ").Append(string.Join("; ", overlays));
+            return sb.ToString();
+        }
+
+        static string Format(double degrees) => degrees.ToString("0.00000", CultureInfo.InvariantCulture);
 
         internal int SetZoom(int zoomLevel)
         {

@@ -5,3 +5,4 @@ using System.Runtime.CompilerServices;
 [assembly: InternalsVisibleTo("AndroidHost")]
 [assembly: InternalsVisibleTo("Android.Support")]
 [assembly: InternalsVisibleTo("OxyPlot.Android")]
+[assembly: InternalsVisibleTo("Osmdroid")]

@@ -14,6 +14,9 @@ namespace Android.Graphics
         public int Width { get; private set; }
         public int Height { get; private set; }
 
+        /// <summary>The name of the resource it was decoded from, for the host's `show`.</summary>
+        internal string Name { get; set; }
+
         public static Bitmap CreateBitmap(int width, int height, Config config)
         {
             return new Bitmap { Width = width, Height = height, pixels = new int[width * height] };

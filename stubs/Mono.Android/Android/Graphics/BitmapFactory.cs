@@ -15,7 +15,9 @@ namespace Android.Graphics
             // 8 bytes of PNG signature, then the IHDR chunk: length, "IHDR", width, height (big-endian).
             int width = header[16] << 24 | header[17] << 16 | header[18] << 8 | header[19];
             int height = header[20] << 24 | header[21] << 16 | header[22] << 8 | header[23];
-            return Bitmap.CreateBitmap(width, height, Bitmap.Config.Argb8888);
+            var bitmap = Bitmap.CreateBitmap(width, height, Bitmap.Config.Argb8888);
+            bitmap.Name = res.GetResourceEntryName(id);
+            return bitmap;
         }
     }
 }

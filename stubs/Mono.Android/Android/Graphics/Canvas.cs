@@ -1,5 +1,7 @@
-// Stand-in of Android's Canvas (Mono.Android); see README.md. It draws nothing.
+// Stand-in of Android's Canvas (Mono.Android); see README.md. It paints no pixels: it records where
+// each bitmap is drawn (its centre and turn), which the host's `show` reads.
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Android.Graphics
@@ -9,7 +11,13 @@ namespace Android.Graphics
         public Canvas() { }
         protected Canvas(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public void DrawBitmap(Bitmap bitmap, Matrix matrix, Paint paint) { }
+        internal List<(Bitmap Bitmap, float X, float Y, float Degrees)> Drawn { get; } = new List<(Bitmap, float, float, float)>();
+
+        public void DrawBitmap(Bitmap bitmap, Matrix matrix, Paint paint)
+        {
+            var centre = matrix.Map(bitmap.Width / 2f, bitmap.Height / 2f);
+            Drawn.Add((bitmap, centre.X, centre.Y, matrix.Degrees));
+        }
 
         public void Rotate(float degrees) { }
 
