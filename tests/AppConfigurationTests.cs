@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using Android.Views;
 using Android.Widget;
@@ -21,7 +22,13 @@ namespace Tests
         readonly string data = Directory.CreateTempSubdirectory("appconfig-").FullName;
         Host host;
 
-        public AppConfigurationTests() => host = Host.Start(data, TextWriter.Null);
+        public AppConfigurationTests()
+        {
+            // A host stands for a new app process, but the app's statics outlive it in this one: the
+            // Bluetooth dialog's singleton (made once, bound to its first activity) is dropped.
+            typeof(BluetoothDialog).GetField("_dialogFragment", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            host = Host.Start(data, TextWriter.Null);
+        }
 
         public void Dispose()
         {
@@ -230,6 +237,24 @@ namespace Tests
 
             Open(); // over USB, through SendDataToDevice, which also calls the Bluetooth dialog
             Assert.True(host.Receiver.ReceivedFrames.Count(f => f.SequenceEqual(MON_VER.GetVersion())) > polls);
+        }
+
+        [Fact]
+        public void DiscoveryFindsTheSecondReceiverPairingMovesItToThePairedListAndItGivesData()
+        {
+            Do("tap btnBluetooth");
+            Until(() => Shown("btnDiscover"));
+            Do("tap btnDiscover");
+            Until(() => Text("btnDiscover") == "Restart Discovery");
+            Assert.Equal(new[] { "u-blox receiver 2" }, Rows("listView1").Select(r => ((TextView)r).Text)); // the bonded one is left out
+            Do("tap listView1 0");
+            Until(() => Rows("listGekoppeld").Length == 2);
+            Assert.Equal(new[] { "u-blox receiver", "u-blox receiver 2" }, Rows("listGekoppeld").Select(r => ((TextView)r).Text));
+            Assert.Empty(Rows("listView1"));
+            Assert.Equal(new[] { "Bonding with u-blox receiver 2", "Coupled with u-blox receiver 2" }, host.Toasts.TakeLast(2));
+            Do("tap listGekoppeld 1");
+            Until(() => Main.MonVer != null && Main.CountNmea > 14);
+            Assert.Contains("Connected successfully!", host.Toasts);
         }
 
         [Fact]

@@ -80,6 +80,17 @@ namespace Tests
         }
 
         [Fact]
+        public void UnplugDropsTheUsbReceiverFromThePortsAndKeepsTheSerialDevices()
+        {
+            host = Host.Start(null, TextWriter.Null);
+            Assert.True(host.WaitFor(() => View<Spinner>("spinnersSerialSelection").Count > 1));
+            Assert.Contains("spinnersSerialSelection Spinner [*/dev/bus/usb/001/002, /dev/tty", host.Run("show"));
+            Assert.Equal("", host.Run("unplug"));
+            Assert.True(host.WaitFor(() => !host.Run("show").Contains("/dev/bus/usb/")));
+            Assert.Contains(host.Uart.AppSidePath, host.Run("show"));
+        }
+
+        [Fact]
         public void OpenSendsRateAndBaudThenPollsCountsAndCloseResets()
         {
             OpenUsb(speed: 4, hz: 3);

@@ -1,9 +1,10 @@
 // Stand-in of Android's system side (launcher, lifecycle, input). The host's in-process API, which
 // the program and the tests use: Start loads the app beside the program, starts the outside world's
-// stand-ins (the u-blox receiver as a USB device, a bonded Bluetooth device and a serial device
-// through a pseudo-terminal; the NTRIP caster), creates the Application and the launcher activity,
-// and Run performs one command on the UI thread: show | page N | tap ID [POS] | type ID TEXT |
-// select ID POS | menu ID | button TEXT | back | wait MS | quit
+// stand-ins (the u-blox receiver as a USB device, as a bonded Bluetooth device and, in Bluetooth range,
+// an unbonded one, and as a serial device through a pseudo-terminal; the NTRIP caster), creates the
+// Application and the launcher activity, and Run performs one command on the UI thread: show | page N |
+// tap ID [POS] | type ID TEXT | select ID POS | menu ID | button TEXT | back | wait MS | unplug (the
+// USB receiver is detached) | quit
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -29,6 +30,7 @@ namespace AndroidHost
     {
         readonly TextWriter console;
         readonly List<string> toasts = new List<string>();
+        UsbDevice usb;
 
         Host(TextWriter console) { this.console = TextWriter.Synchronized(console); }
 
@@ -67,13 +69,15 @@ namespace AndroidHost
 
             Receiver = new UbloxReceiver(console);
             Receiver.Start();
-            var usb = new UsbDevice("/dev/bus/usb/001/002", 0x1546, 0x01A8, 1002);
+            usb = new UsbDevice("/dev/bus/usb/001/002", 0x1546, 0x01A8, 1002);
             Connect(usb.Link);
-            ((UsbManager)AppProcess.GetSystemService(null, Context.UsbService)).Attach(usb);
-            var bluetooth = new BluetoothDevice("u-blox receiver", "00:1B:C1:01:A8:01");
-            Connect(bluetooth.Link);
+            UsbManager().Attach(usb);
             BluetoothAdapter.DefaultAdapter = new BluetoothAdapter();
-            BluetoothAdapter.DefaultAdapter.AddBonded(bluetooth);
+            foreach (var bluetooth in new[] { new BluetoothDevice("u-blox receiver", "00:1B:C1:01:A8:01", Bond.Bonded), new BluetoothDevice("u-blox receiver 2", "00:1B:C1:01:A8:02", Bond.None) })
+            {
+                Connect(bluetooth.Link);
+                BluetoothAdapter.DefaultAdapter.Add(bluetooth);
+            }
             try
             {
                 Caster = NtripCaster.FromEnvironment(console);
@@ -104,6 +108,8 @@ namespace AndroidHost
             });
             Ui(() => { }); // the pages, made after the activity's OnCreate
         }
+
+        static UsbManager UsbManager() => (UsbManager)AppProcess.GetSystemService(null, Context.UsbService);
 
         void Connect(DeviceLink link)
         {
@@ -186,6 +192,7 @@ namespace AndroidHost
                     case "button": Ui(() => Button(tail)); return "";
                     case "back": Ui(Back); return "";
                     case "wait": Thread.Sleep(int.Parse(arg)); return "";
+                    case "unplug": return UsbManager().Detach(usb) ? "" : "error: the USB receiver is not plugged in\n";
                     case "quit": return "";
                     default: return "error: unknown command " + verb + "\n";
                 }

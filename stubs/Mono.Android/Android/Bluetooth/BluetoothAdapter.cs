@@ -1,9 +1,12 @@
-// Stand-in of Android's Bluetooth API (Mono.Android): the default adapter is on and lists the bonded
-// devices the host gave it (the receiver stand-in); an RFCOMM socket's streams carry bytes to and
-// from the device. Discovery finds no new device.
+// Stand-in of Android's Bluetooth API (Mono.Android): the default adapter is on; the host puts devices
+// in its range (links to the receiver stand-in), bonded or not. Discovery reports each device in
+// range (ActionFound); CreateBond on an unbonded one pairs it (ActionBondStateChanged: Bonding, then
+// Bonded), and it joins the bonded devices. An RFCOMM socket's streams carry bytes to and from the
+// device.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -19,7 +22,7 @@ namespace Android.Bluetooth
         public const string ActionDiscoveryStarted = "android.bluetooth.adapter.action.DISCOVERY_STARTED";
         public const string ActionDiscoveryFinished = "android.bluetooth.adapter.action.DISCOVERY_FINISHED";
 
-        readonly List<BluetoothDevice> bonded = new List<BluetoothDevice>();
+        readonly List<BluetoothDevice> inRange = new List<BluetoothDevice>();
 
         internal BluetoothAdapter() { }
 
@@ -27,12 +30,15 @@ namespace Android.Bluetooth
 
         public bool IsEnabled => true;
         public bool IsDiscovering { get; private set; }
-        public ICollection<BluetoothDevice> BondedDevices { get { lock (bonded) return bonded.ToArray(); } }
+        public ICollection<BluetoothDevice> BondedDevices { get { lock (inRange) return inRange.Where(d => d.BondState == Bond.Bonded).ToArray(); } }
 
         public bool StartDiscovery()
         {
             IsDiscovering = true;
             AppProcess.SendBroadcast(new Intent(ActionDiscoveryStarted));
+            lock (inRange)
+                foreach (var device in inRange)
+                    AppProcess.SendBroadcast(new Intent(BluetoothDevice.ActionFound).PutExtra(BluetoothDevice.ExtraDevice, device));
             Looper.MainLooper.PostDelayed(CancelDiscoveryNow, 2000);
             return true;
         }
@@ -52,8 +58,8 @@ namespace Android.Bluetooth
             AppProcess.SendBroadcast(new Intent(ActionDiscoveryFinished));
         }
 
-        /// <summary>Pairs a device (the host does this).</summary>
-        internal void AddBonded(BluetoothDevice device) { lock (bonded) bonded.Add(device); }
+        /// <summary>Brings a device in range (the host does this).</summary>
+        internal void Add(BluetoothDevice device) { lock (inRange) inRange.Add(device); }
     }
 
     public sealed partial class BluetoothDevice : Java.Lang.Object
@@ -66,17 +72,34 @@ namespace Android.Bluetooth
 
         internal readonly DeviceLink Link = new DeviceLink();
 
-        internal BluetoothDevice(string name, string address)
+        internal BluetoothDevice(string name, string address, Bond bondState)
         {
             Name = name;
             Address = address;
+            BondState = bondState;
         }
 
         public string Name { get; }
         public string Address { get; }
-        public Bond BondState => Bond.Bonded;
+        public Bond BondState { get; private set; }
 
-        public bool CreateBond() => false;
+        /// <summary>Starts pairing an unbonded device; it is bonded half a second later (no PIN asked).</summary>
+        public bool CreateBond()
+        {
+            if (BondState != Bond.None)
+                return false;
+            ChangeBondState(Bond.Bonding);
+            Looper.MainLooper.PostDelayed(() => ChangeBondState(Bond.Bonded), 500);
+            return true;
+        }
+
+        void ChangeBondState(Bond state)
+        {
+            var intent = new Intent(ActionBondStateChanged).PutExtra(ExtraDevice, this)
+                .PutExtra(ExtraBondState, (int)state).PutExtra(ExtraPreviousBondState, (int)BondState);
+            BondState = state;
+            AppProcess.SendBroadcast(intent);
+        }
 
         public BluetoothSocket CreateRfcommSocketToServiceRecord(Java.Util.UUID uuid) => new BluetoothSocket(this);
     }

@@ -7,6 +7,8 @@ namespace Android.Content
 {
     public partial class Intent : Java.Lang.Object
     {
+        readonly Dictionary<string, object> extras = new Dictionary<string, object>();
+
         public Intent() { }
         public Intent(string action) { Action = action; }
         public Intent(Context packageContext, Type type) { Component = type; }
@@ -17,8 +19,12 @@ namespace Android.Content
         /// <summary>The class of the activity or service the intent names.</summary>
         internal Type Component { get; }
 
-        public int GetIntExtra(string name, int defaultValue) => defaultValue;
-        public Java.Lang.Object GetParcelableExtra(string name) => null;
+        public Intent PutExtra(string name, int value) { extras[name] = value; return this; }
+        /// <summary>A parcelable extra (Android's takes IParcelable; the stand-in's devices are plain Java objects).</summary>
+        public Intent PutExtra(string name, Java.Lang.Object value) { extras[name] = value; return this; }
+
+        public int GetIntExtra(string name, int defaultValue) => extras.TryGetValue(name, out var v) && v is int i ? i : defaultValue;
+        public Java.Lang.Object GetParcelableExtra(string name) => extras.TryGetValue(name, out var v) ? v as Java.Lang.Object : null;
     }
 
     public partial class IntentFilter : Java.Lang.Object

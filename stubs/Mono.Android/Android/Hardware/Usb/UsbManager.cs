@@ -1,7 +1,10 @@
 // Stand-in of Android's USB host API (Mono.Android): UsbManager lists the devices the host attached
-// (the receiver stand-in); a connection's bulk transfers carry bytes to and from the device.
+// (the receiver stand-in); a connection's bulk transfers carry bytes to and from the device. When the
+// host detaches a device, the list drops it, its link is cut and ActionUsbDeviceDetached is broadcast.
 using System;
 using System.Collections.Generic;
+using Android.App;
+using Android.Content;
 using Android.OS;
 using Android.Runtime;
 
@@ -29,6 +32,17 @@ namespace Android.Hardware.Usb
 
         /// <summary>Plugs a device in (the host does this).</summary>
         internal void Attach(UsbDevice device) { lock (devices) devices[device.DeviceName] = device; }
+
+        /// <summary>Unplugs a device (the host does this); false if it was not attached.</summary>
+        internal bool Detach(UsbDevice device)
+        {
+            lock (devices)
+                if (!devices.Remove(device.DeviceName))
+                    return false;
+            device.Link.Close();
+            AppProcess.SendBroadcast(new Intent(ActionUsbDeviceDetached).PutExtra(ExtraDevice, device));
+            return true;
+        }
     }
 
     public partial class UsbDevice : Java.Lang.Object
