@@ -115,7 +115,7 @@ namespace Tests
         [InlineData(false)]
         public void OfflineMapSetInPreferencesDrawsTheMapFilesTilesFromTheAppsStart(bool mapFile)
         {
-            string dir = Directory.CreateTempSubdirectory().FullName;
+            string dir = Directory.CreateDirectory(Path.Combine(data, "maps")).FullName;
             if (mapFile)
                 WriteMapFile(Path.Combine(dir, "area.map"));
             else

@@ -109,6 +109,7 @@ namespace Osmdroid.Views
                 .Append(tile == null ? "not loaded" : tile.Bitmap.Width + "x" + tile.Bitmap.Height + " #" + tile.Bitmap.GetPixel(tile.Bitmap.Width / 2, tile.Bitmap.Height / 2).ToString("X8"));
             var canvas = new Canvas();
             var overlays = new List<string>();
+            double size = TileSystem.MapSize(ZoomLevel);
             foreach (var overlay in Overlays)
             {
                 int drawn = canvas.Drawn.Count;
@@ -116,7 +117,6 @@ namespace Osmdroid.Views
                 for (int i = drawn; i < canvas.Drawn.Count; i++)
                 {
                     var (bitmap, x, y, degrees) = canvas.Drawn[i];
-                    double size = TileSystem.MapSize(ZoomLevel);
                     double latitude = Latitude(Y(MapCenter.Latitude) + (y - Height / 2.0) / size), longitude = (X(MapCenter.Longitude) + (x - Width / 2.0) / size) * 360 - 180;
                     overlays.Add("marker " + bitmap.Name + " at " + Format(latitude) + ", " + Format(longitude) + " turned " + Math.Round(degrees) + "°");
                 }
