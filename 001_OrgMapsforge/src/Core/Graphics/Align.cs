@@ -75,18 +75,18 @@ namespace Org.Mapsforge.Core.Graphics {
 		static IntPtr id_fromString_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.mapsforge.core.graphics']/class[@name='Align']/method[@name='fromString' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("fromString", "(Ljava/lang/String;)Lorg/mapsforge/core/graphics/Align;", "")]
-		public unsafe global::Org.Mapsforge.Core.Graphics.Align FromString (string p0)
+		public static unsafe global::Org.Mapsforge.Core.Graphics.Align FromString (string p0)
 		{
-			// Unlike the static fromString on the other enums, this one is invoked on the
-			// instance's own handle.
+			// Like the static fromString on the other enums, this one is invoked on the
+			// class reference.
 			if (id_fromString_Ljava_lang_String_ == IntPtr.Zero)
-				id_fromString_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "fromString", "(Ljava/lang/String;)Lorg/mapsforge/core/graphics/Align;");
+				id_fromString_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "fromString", "(Ljava/lang/String;)Lorg/mapsforge/core/graphics/Align;");
 			// The Java string is a local reference, deleted in finally even when the call throws.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				return global::Java.Lang.Object.GetObject<global::Org.Mapsforge.Core.Graphics.Align> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_fromString_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Org.Mapsforge.Core.Graphics.Align> (JNIEnv.CallStaticObjectMethod  (class_ref, id_fromString_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
