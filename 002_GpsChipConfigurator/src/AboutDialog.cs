@@ -16,12 +16,22 @@ namespace GpsChipConfigurator
         private string extencion;
         private string versionName;
 
+        public AboutDialog()
+        {
+        }
+
         public AboutDialog(string hwVer, string swVer, string extencion, string version)
         {
             this.hwVer = hwVer;
             this.swVer = swVer;
             this.extencion = extencion;
             versionName = version;
+            Bundle args = new Bundle();
+            args.PutString("hwVer", hwVer);
+            args.PutString("swVer", swVer);
+            args.PutString("extencion", extencion);
+            args.PutString("versionName", version);
+            Arguments = args;
         }
 
         public static AboutDialog NewInstance(string hwVer, string swVer, string extencion, string version)
@@ -36,6 +46,13 @@ namespace GpsChipConfigurator
         public override Dialog OnCreateDialog(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            if (Arguments != null)
+            {
+                hwVer = Arguments.GetString("hwVer");
+                swVer = Arguments.GetString("swVer");
+                extencion = Arguments.GetString("extencion");
+                versionName = Arguments.GetString("versionName");
+            }
             AlertDialog Dialog = null;
             AlertDialog.Builder b = new AlertDialog.Builder(Activity);
             View _view = Activity.LayoutInflater.Inflate(Resource.Layout.fragment_about, null);

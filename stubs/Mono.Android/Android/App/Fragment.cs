@@ -22,6 +22,7 @@ namespace Android.App
         public FragmentManager FragmentManager => Activity?.FragmentManager;
         public View View { get; private set; }
         public bool IsResumed => State == FragmentManager.Resumed;
+        public Bundle Arguments { get; set; }
 
         public virtual void OnCreate(Bundle savedInstanceState) { }
         public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
