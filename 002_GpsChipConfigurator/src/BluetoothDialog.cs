@@ -7,6 +7,8 @@ using Android.Runtime;
 using Android.Views;
 using System;
 using Android.Content;
+using System.Linq;
+using System.Threading.Tasks;
 
 namespace GpsChipConfigurator
 {
@@ -115,7 +117,7 @@ namespace GpsChipConfigurator
             OnConnectDisconnect.Invoke(false);
         }
 
-        private void List_ItemClick2(object sender, AdapterView.ItemClickEventArgs e)
+        private async void List_ItemClick2(object sender, AdapterView.ItemClickEventArgs e)
         {
             try
             {
@@ -130,9 +132,9 @@ namespace GpsChipConfigurator
                 var sUUID = Java.Util.UUID.FromString("00001101-0000-1000-8000-00805F9B34FB");
 
                 var bSocket = device.CreateRfcommSocketToServiceRecord(sUUID);
-                // This blocks until the link is up or throws. On failure the catch shows a toast
-                // and MySocket keeps its previous value.
-                bSocket.Connect();
+                // This waits, off the UI thread, until the link is up or throws. On failure the
+                // catch shows a toast and MySocket keeps its previous value.
+                await Task.Run(() => bSocket.Connect());
 
                 MySocket = bSocket;
 
@@ -197,7 +199,7 @@ namespace GpsChipConfigurator
             }
             // This is rebuilt on every refresh so it reflects the current bonded set.
             bonded.Clear();
-            bonded.AddRange(_adapterbonded.BondedDevices);
+            bonded.AddRange(_adapterbonded.BondedDevices.Where(d => d.Name != null));
         }
 
         public override void OnActivityResult(int requestCode, [GeneratedEnum]  Result resultCode, Intent data)
