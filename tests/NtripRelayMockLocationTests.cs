@@ -89,6 +89,9 @@ namespace Tests
             Open();
             OpenNtripDialog();
             host.Run("type editTextAdress 127.0.0.1");
+            host.Run("type editTextPort 21x1");
+            host.Run("tap button_Test_Ntrip_Settings");
+            Assert.Equal("Connection data error", Problem());
             host.Run("type editTextPort " + host.Caster.Port);
             host.Run("tap button_Test_Ntrip_Settings");
             Assert.True(host.WaitFor(() => Problem() == "Source table received", 10000));
@@ -133,15 +136,18 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData("127.0.0.1", "wrong", 0, "Authorisation Error")]
-        [InlineData("127.0.0.1", "password", 1, "Mount point Error")]
-        [InlineData("", "password", 0, "Connection data error")]
-        public void NtripOkReportsWhatFails(string address, string password, int point, string problem)
+        [InlineData("127.0.0.1", null, "wrong", 0, "Authorisation Error")]
+        [InlineData("127.0.0.1", null, "password", 1, "Mount point Error")]
+        [InlineData("", null, "password", 0, "Connection data error")]
+        [InlineData("127.0.0.1", "21x1", "password", 0, "Connection data error")]
+        public void NtripOkReportsWhatFails(string address, string port, string password, int point, string problem)
         {
             Open();
             Saved("MOUNT1", "OLDMOUNT");
             OpenNtripDialog();
             host.Run("type editTextAdress " + address);
+            if (port != null)
+                host.Run("type editTextPort " + port);
             host.Run("type editTextPassword " + password);
             host.Run("select spinnerPoints " + point);
             host.Run("tap button_ok_Ntrip");

@@ -137,11 +137,16 @@ namespace GpsChipConfigurator
                     }
                 }
 
+                if (!int.TryParse(EditTextPort.Text, out int port))
+                {
+                    TextViewProblem.Text = "Connection data error";
+                    return;
+                }
                 var generator = new NtripGGAGenerator(Latitude, Longitude, Altitude, GeoidSep);
                 var settings = new ClientSettings
                 {
                     IPorHost = EditTextAdress.Text,
-                    PortNumber = System.Convert.ToInt32(EditTextPort.Text),
+                    PortNumber = port,
                     NTRIPUser = new NTRIPUser(EditTextUsername.Text, EditTextPassword.Text),
                     UseManualPosition = IsUseManualPosCheck.Checked,
                     SendmanualpositionGGA = generator
@@ -163,11 +168,16 @@ namespace GpsChipConfigurator
                     TextViewProblem.Text = "Connection data error";
                     return;
                 }
+                if (!int.TryParse(EditTextPort.Text, out int port))
+                {
+                    TextViewProblem.Text = "Connection data error";
+                    return;
+                }
                 TextViewProblem.Text = "";
                 var settings = new ClientSettings
                 {
                     IPorHost = EditTextAdress.Text,
-                    PortNumber =  System.Convert.ToInt32(EditTextPort.Text),
+                    PortNumber =  port,
                     NTRIPUser = new NTRIPUser(EditTextUsername.Text, EditTextPassword.Text),
                     NTRIPMountPoint = ""
                 };
