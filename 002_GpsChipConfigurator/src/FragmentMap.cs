@@ -213,9 +213,10 @@ namespace GpsChipConfigurator
                 // fix or a NaN altitude is thrown away, so a later one can still qualify.
                 if (_firstgpgga is null)
                 {
-                    _firstgpgga = (Gpgga)item;
-                    if (_firstgpgga.Quality != 0 && double.IsNaN(_firstgpgga.Altitude) == false)
+                    Gpgga first = (Gpgga)item;
+                    if (first.Quality != 0 && double.IsNaN(first.Altitude) == false)
                     {
+                        _firstgpgga = first;
                         Activity?.RunOnUiThread(() =>
                         {
                             seekbar1.Max = (int)(_firstgpgga.Altitude + 200);
