@@ -36,8 +36,12 @@ namespace GpsChipConfigurator
             // the axis labels so each label sits under its own bar.
             foreach (var satellite in satellites.OrderBy(i => i.Value.SatelliteSystemGsv).ThenBy(z => z.Value.PrnNumber))
             {
-                // Every satellite gets a label, but only the four systems below get a bar, so a
-                // satellite from any other system shifts later labels off their bars.
+                // Only the four systems below get a bar, so satellites from any other system are
+                // skipped to keep each label under its own bar.
+                if (satellite.Value.System != SatelliteSystem.Gps && satellite.Value.System != SatelliteSystem.Glonass &&
+                    satellite.Value.System != SatelliteSystem.Beidou && satellite.Value.System != SatelliteSystem.Galileo)
+                    continue;
+
                 satellitesList.Add(satellite.Value);
 
                 if (satellite.Value.System== SatelliteSystem.Gps )
