@@ -80,6 +80,10 @@ namespace Tests
             var viewer = Viewer();
             viewer.SetEnabled(true);
             Assert.True(host.WaitFor(() => view.ZoomLevel == 3 && view.MapCenter.Latitude == 47.23));
+            host.Run("wait 100");
+            view.Controller.SetZoom(6); // the user's zoom stays while there is no fix
+            Thread.Sleep(1500);
+            Assert.Equal(6, view.ZoomLevel);
 
             viewer.SetPlayPauseState(true);
             viewer.OnCoordChange(Fix(47.10, 39.10, 0));

@@ -93,10 +93,10 @@ namespace ModuleOsmMap
 
                 // Compares latitude with longitude, which is true for the untouched sentinel box
                 // (MaxValue on both), so an empty area shows a default view at zoom 3.
-                if (b.LatNorth == b.LonEast || b.LatSouth == b.LonWest)
+                bool useDefault = b.LatNorth == b.LonEast || b.LatSouth == b.LonWest;
+                if (useDefault)
                 {
                     b = new BoundingBox(47.23, 39.7, 47.23, 39.7); // setting default coords
-                    osmMapView.Controller.SetZoom(3); // set default zoom
                 }
 
                 if (b.LatNorth != lastBoundingBox.LatNorth ||
@@ -106,6 +106,7 @@ namespace ModuleOsmMap
                     onEnable)
                 {
                     lastBoundingBox = b;
+                    if (useDefault) osmMapView.Controller.SetZoom(3); // set default zoom
                     osmMapView.ZoomToBoundingBox(b, false);
                     osmMapView.PostInvalidate();
                 }
