@@ -23,6 +23,10 @@ namespace GpsChipConfigurator
         ConfigureGNSSAdapter AdapterOriginal;
         Action<byte[]> OnSendKlick;
 
+        public ConfigureDialog()
+        {
+        }
+
         public ConfigureDialog(CFGGNSS gnssconfig)
         {
             GnssConfig = gnssconfig;

@@ -23,6 +23,10 @@ namespace GpsChipConfigurator
         /// </summary>
         System.Action<bool> OnOkKlick;
 
+        public NmeaDialog() : this(new List<NmeaItem>())
+        {
+        }
+
         public NmeaDialog(List<NmeaItem> adapterList)
         {
             AdapterListOriginal = adapterList;

@@ -23,6 +23,10 @@ namespace GpsChipConfigurator
         /// </summary>
         System.Action<bool> OnOkKlick;
 
+        public UbxDialog() : this(new List<UbxItem>(), new List<UbxItem>(), new List<UbxItem>())
+        {
+        }
+
         public UbxDialog(List<UbxItem> esf, List<UbxItem> nav, List<UbxItem> rxm)
         {
             AdapterListsOriginal = new List<List<UbxItem>> { esf, nav, rxm };
