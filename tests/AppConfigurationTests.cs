@@ -15,7 +15,7 @@ using static GpsPortLib.GpsPortCommands;
 
 namespace Tests
 {
-    /// <summary>Issue 5, jobs 9 to 16: configuring the receiver, the other links, About, logs and preferences, driven as a user would.</summary>
+    /// <summary>Configuring the receiver, the other links, About, logs and preferences, driven as a user would.</summary>
     [Collection("Host")]
     public class AppConfigurationTests : IDisposable
     {

@@ -19,7 +19,7 @@ using static GpsPortLib.GpsPortCommands;
 
 namespace Tests
 {
-    /// <summary>Issue 5, jobs 1 to 8: the app in the host with the receiver stand-in on USB, driven as a user would.</summary>
+    /// <summary>The app in the host with the receiver stand-in on USB, driven as a user would.</summary>
     [Collection("Host")]
     public class AppReceiverTests : IDisposable
     {

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Issue 6's jobs on the main page: NTRIP corrections, the TCP relay and mock location, as a user runs them.</summary>
+    /// <summary>The main page's NTRIP corrections, the TCP relay and mock location, as a user runs them.</summary>
     [Collection("Host")]
     public class NtripRelayMockLocationTests : IDisposable
     {
