@@ -69,8 +69,8 @@ namespace ModuleOsmMap
         /// <summary>
         /// Replacing a point through the setter does not update the extremes or the cached box.
         /// </summary>
-        public GeoPoint this[int index] { get => ((IList<GeoPoint>)list)[index]; set => ((IList<GeoPoint>)list)[index] = value; }
-        public int Count { get => ((ICollection<GeoPoint>)list).Count; }
+        public GeoPoint this[int index] { get => list[index]; set => list[index] = value; }
+        public int Count { get => list.Count; }
 
         public void Add(GeoPoint item)
         {
@@ -79,7 +79,7 @@ namespace ModuleOsmMap
             wes = Math.Min(wes, item.Longitude);
             est = Math.Max(est, item.Longitude);
             dirty = true;
-            ((ICollection<GeoPoint>)list).Add(item);
+            list.Add(item);
         }
 
         public void Clear()
@@ -88,22 +88,22 @@ namespace ModuleOsmMap
             nor = est = Double.MinValue;
             sou = wes = Double.MaxValue;
             dirty = true;
-            ((ICollection<GeoPoint>)list).Clear();
+            list.Clear();
         }
 
         public bool Contains(GeoPoint item)
         {
-            return ((ICollection<GeoPoint>)list).Contains(item);
+            return list.Contains(item);
         }
 
         public IEnumerator<GeoPoint> GetEnumerator()
         {
-            return ((IEnumerable<GeoPoint>)list).GetEnumerator();
+            return list.GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()
         {
-            return ((IEnumerable<GeoPoint>)list).GetEnumerator();
+            return list.GetEnumerator();
         }
     }
 }

@@ -157,11 +157,7 @@ namespace ModuleOsmMap
             /// </summary>
             public override Drawable LoadTile(MapTileRequestState pState)
             {
-                MapTile aTile = pState.MapTile;
-
-                Drawable drawable = tileSource.RenderTile(aTile);
-
-                return drawable;
+                return tileSource.RenderTile(pState.MapTile);
 
 
             }

@@ -125,8 +125,7 @@ namespace ModuleOsmMap
             BoundingBox b = mapDatabase.BoundingBox();
             // The osmdroid constructor takes north, east, south, west. For example, Mapsforge lat
             // 47..48 and lon 7..8 become north 48, east 8, south 47, west 7.
-            Osmdroid.Util.BoundingBox b2 = new Osmdroid.Util.BoundingBox(b.MaxLatitude, b.MaxLongitude, b.MinLatitude, b.MinLongitude);
-            return b2;
+            return new Osmdroid.Util.BoundingBox(b.MaxLatitude, b.MaxLongitude, b.MinLatitude, b.MinLongitude);
         }
 
 		/// <summary>
@@ -135,30 +134,17 @@ namespace ModuleOsmMap
 		/// </summary>
 		public static MapsForgeTileSource CreateFromFiles(File[] file)
 		{
-
-            int minZ = MIN_ZOOM;
-            int maxZ = MAX_ZOOM;
-            int tileSizePixels = TILE_SIZE_PIXELS;
-            return new MapsForgeTileSource(InternalRenderTheme.Osmarender.Name(), minZ, maxZ, tileSizePixels, file, InternalRenderTheme.Osmarender, MultiMapDataStore.DataPolicy.ReturnAll);
+            return new MapsForgeTileSource(InternalRenderTheme.Osmarender.Name(), MIN_ZOOM, MAX_ZOOM, TILE_SIZE_PIXELS, file, InternalRenderTheme.Osmarender, MultiMapDataStore.DataPolicy.ReturnAll);
 		}
 
 		public static MapsForgeTileSource CreateFromFiles(File[] file, IXmlRenderTheme theme, string themeName)
 		{
-
-            int minZ = MIN_ZOOM;
-            int maxZ = MAX_ZOOM;
-            int tileSizePixels = TILE_SIZE_PIXELS;
-
-            return new MapsForgeTileSource(themeName, minZ, maxZ, tileSizePixels, file, theme, MultiMapDataStore.DataPolicy.ReturnAll);
+            return new MapsForgeTileSource(themeName, MIN_ZOOM, MAX_ZOOM, TILE_SIZE_PIXELS, file, theme, MultiMapDataStore.DataPolicy.ReturnAll);
 		}
 
 		public static MapsForgeTileSource CreateFromFiles(File[] file, IXmlRenderTheme theme, string themeName, MultiMapDataStore.DataPolicy dataPolicy)
 		{
-            int minZ = MIN_ZOOM;
-            int maxZ = MAX_ZOOM;
-            int tileSizePixels = TILE_SIZE_PIXELS;
-
-            return new MapsForgeTileSource(themeName, minZ, maxZ, tileSizePixels, file, theme, dataPolicy);
+            return new MapsForgeTileSource(themeName, MIN_ZOOM, MAX_ZOOM, TILE_SIZE_PIXELS, file, theme, dataPolicy);
 		}
 
 		/// <summary>
@@ -169,10 +155,10 @@ namespace ModuleOsmMap
 		{
             lock (Lock)
             {
-                // The tile size is fixed at 256 to match TILE_SIZE_PIXELS. The sbyte cast is safe
-                // for the 1..20 zoom range.
-                Tile tile = new Tile(pTile.GetX(), pTile.GetY(), (sbyte)pTile.ZoomLevel, 256);
-                model.SetFixedTileSize(256);
+                // The tile size is fixed at TILE_SIZE_PIXELS. The sbyte cast is safe for the 1..20
+                // zoom range.
+                Tile tile = new Tile(pTile.GetX(), pTile.GetY(), (sbyte)pTile.ZoomLevel, TILE_SIZE_PIXELS);
+                model.SetFixedTileSize(TILE_SIZE_PIXELS);
 
                 if (mapDatabase == null)
                 {

@@ -245,7 +245,7 @@ namespace ModuleOsmMap
                 track.Add(pp);
                 // Splits a list at 1000 points; the boundary point is added to both lists so the
                 // pieces join without a gap.
-                if (track.Count >= 1000) // maximum track points for single polyline object (had been tested with 2000 points)
+                if (track.Count >= GeoPointList.MAX_POINTS) // maximum track points for single polyline object (had been tested with 2000 points)
                 {
                     CreateTrack();
                     tracksPoints[tracksPoints.Count - 1].Add(pp);
@@ -516,7 +516,7 @@ namespace ModuleOsmMap
             matrix.Reset();
             float rot = (float)angle_normalize_circle(CurrentAngle, 180);
             // Rotates about the icon center, then moves that center onto the location pixel.
-            matrix.SetRotate(rot, (float)(icon.Width / 2), (float)(icon.Height / 2));
+            matrix.SetRotate(rot, icon.Width / 2, icon.Height / 2);
             matrix.PostTranslate(drawPoint.X - icon.Width / 2, drawPoint.Y - icon.Height / 2);
             c.DrawBitmap(icon, matrix, paint);
         }
