@@ -45,7 +45,7 @@ namespace GpsChipConfigurator
   public class FragmentMain : Android.App.Fragment
   {
     private static readonly string TAG = typeof(MainActivity).Name;
-    readonly object _looker = new object();
+    readonly object _locker = new object();
     public NtripClientService ntripClientService;
     private class UsbDeviceDetachedReceiver : BroadcastReceiver
     {
@@ -1209,8 +1209,8 @@ namespace GpsChipConfigurator
     byte ck_a;
     byte ck_b;
 
-    byte UBX_payload_length_hi;
     byte UBX_payload_length_lo;
+    byte UBX_payload_length_hi;
     int UBX_payload_counter = 0;
     int UBX_payload_counterAll = 0;
 
@@ -1411,20 +1411,20 @@ namespace GpsChipConfigurator
               UBX_payload_counterAll++;
               break;
             case 4:
-              UBX_payload_length_hi = data;
-              ubx_checksum(UBX_payload_length_hi);
+              UBX_payload_length_lo = data;
+              ubx_checksum(UBX_payload_length_lo);
               UBX_step++;
               UBX_payload_counterAll++;
               break;
             case 5:
-              UBX_payload_length_lo = data;
-              ubx_checksum(UBX_payload_length_lo);
+              UBX_payload_length_hi = data;
+              ubx_checksum(UBX_payload_length_hi);
               UBX_step++;
               UBX_payload_counter = 0;
-              // The byte taken at step 4 becomes the low-order part of the length and the byte at
-              // step 5 the high-order part. Example: 0x10 then 0x00 gives 0x0010 = 16 payload
-              // bytes.
-              UBXlength = ((UBX_payload_length_lo & 0xFF) << 8) | (UBX_payload_length_hi & 0xFF); ;
+              // The length is little-endian: the byte taken at step 4 is its low-order part and
+              // the byte at step 5 its high-order part. Example: 0x10 then 0x00 gives 0x0010 = 16
+              // payload bytes.
+              UBXlength = ((UBX_payload_length_hi & 0xFF) << 8) | (UBX_payload_length_lo & 0xFF); ;
               UBX_payload_counterAll++;
 
               // Only lengths 1..1023 are accepted. Zero-length frames and longer ones reset the
@@ -1439,8 +1439,8 @@ namespace GpsChipConfigurator
                 UBX_AllDataBuffer[1] = 0x62;
                 UBX_AllDataBuffer[2] = UBX_class;
                 UBX_AllDataBuffer[3] = UBX_id;
-                UBX_AllDataBuffer[4] = UBX_payload_length_hi;
-                UBX_AllDataBuffer[5] = UBX_payload_length_lo;
+                UBX_AllDataBuffer[4] = UBX_payload_length_lo;
+                UBX_AllDataBuffer[5] = UBX_payload_length_hi;
               }
               else
               {
@@ -1663,7 +1663,7 @@ namespace GpsChipConfigurator
     /// Shows a modal message. If no port is open, the Open button is also restored, which undoes
     /// the "Wait..." state after a failed open.
     /// </summary>
-    void ShowMessage(string massage, string title)
+    void ShowMessage(string message, string title)
     {
       Activity.RunOnUiThread(() =>
       {
@@ -1675,7 +1675,7 @@ namespace GpsChipConfigurator
 
         AlertDialog.Builder saveDialogBuilder = new AlertDialog.Builder(Activity);
         saveDialogBuilder.SetTitle(title);
-        saveDialogBuilder.SetMessage(massage);
+        saveDialogBuilder.SetMessage(message);
         saveDialogBuilder.SetCancelable(false);
         saveDialogBuilder.SetPositiveButton("OK", (senderAlert, args) =>
         {
@@ -1685,13 +1685,13 @@ namespace GpsChipConfigurator
       });
     }
 
-    void ShowYesNoMessage(string massage, string title, Action onYesAction)
+    void ShowYesNoMessage(string message, string title, Action onYesAction)
     {
       Activity.RunOnUiThread(() =>
       {
         AlertDialog.Builder saveDialogBuilder = new AlertDialog.Builder(Activity);
         saveDialogBuilder.SetTitle(title);
-        saveDialogBuilder.SetMessage(massage);
+        saveDialogBuilder.SetMessage(message);
         saveDialogBuilder.SetCancelable(false);
         saveDialogBuilder.SetPositiveButton("YES", (senderAlert, args) =>
         {
@@ -1730,17 +1730,17 @@ namespace GpsChipConfigurator
     private OsmPoint? LastOsmPoint { get; set; }
     /// <summary>
     /// Written from the NMEA parse callback and read by the mock-location timer thread, so access
-    /// goes through _looker.
+    /// goes through _locker.
     /// </summary>
     public OsmPoint? LastOsmPointPrp {
       get {
-        lock (_looker)
+        lock (_locker)
         {
           return LastOsmPoint;
         }
       }
       set {
-        lock (_looker)
+        lock (_locker)
         {
           LastOsmPoint = value;
         }
