@@ -96,7 +96,7 @@ namespace GpsChipConfigurator
         /// Formats bytes as contiguous uppercase hex, two digits per byte, for example {0x0A, 0xFF}
         /// gives "0AFF".
         /// </summary>
-        public static String ByteArrayToString1(byte[] ba)
+        public static String ByteArrayToHexString(byte[] ba)
         {
             StringBuilder hex = new StringBuilder(ba.Length * 2);
             foreach (byte b in ba)
@@ -107,7 +107,7 @@ namespace GpsChipConfigurator
         /// Gives space-separated pairs, for example {0x0A, 0xFF} gives "0A FF". An empty array
         /// gives an empty string.
         /// </summary>
-        public static String ByteArrayToString2(byte[] ba)
+        public static String ByteArrayToSpacedHexString(byte[] ba)
         {
             return BitConverter.ToString(ba).Replace("-", " ");
         }
@@ -117,7 +117,7 @@ namespace GpsChipConfigurator
             {
                 // Each message takes its own line, so the 200-line trim counts messages, apart
                 // from any visual wrapping.
-                allUBXtv.Append(ByteArrayToString2(item) + System.Environment.NewLine); // Добавить значение переменной item
+                allUBXtv.Append(ByteArrayToSpacedHexString(item) + System.Environment.NewLine); // Добавить значение переменной item
                 scrollView.FullScroll(FocusSearchDirection.Down);
             });
         }
