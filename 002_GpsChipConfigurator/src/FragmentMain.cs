@@ -417,8 +417,7 @@ namespace GpsChipConfigurator
       // data. Only the first length bytes of the buffer are valid.
       AsynchronousSocketListener.OnDataReceived += (data, length) =>
       {
-        var resdata = data.Skip(0).Take(length).ToArray();
-        SendDataToDevice(resdata);
+        SendDataToDevice(data.Take(length).ToArray());
       };
 
       _appPreferance = new AppPreferences(Android.App.Application.Context);
