@@ -247,7 +247,7 @@ namespace AndroidHost
 
         void Menu(string name)
         {
-            var menu = (Android.Views.Menu)Activity.OptionsMenu ?? throw new InvalidOperationException("no options menu");
+            var menu = Activity.OptionsMenu ?? throw new InvalidOperationException("no options menu");
             int id = AppProcess.Resources.GetIdentifier(name, "id", null);
             var item = menu.Items.FirstOrDefault(i => id != 0 && i.ItemId == id) ?? menu.Items.FirstOrDefault(i => string.Equals(i.Title, name, StringComparison.OrdinalIgnoreCase))
                 ?? throw new ArgumentException("no menu item " + name);

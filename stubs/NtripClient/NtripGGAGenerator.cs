@@ -20,8 +20,7 @@ namespace NTRIP
         /// <summary>$GPGGA for the position at the current UTC time, with checksum, without CRLF.</summary>
         public string GetGga()
         {
-            var c = CultureInfo.InvariantCulture;
-            string body = string.Format(c, "GPGGA,{0:HHmmss.ff},{1},{2},{3},{4},1,12,1.0,{5:0.0},M,{6:0.0},M,,",
+            string body = string.Format(CultureInfo.InvariantCulture, "GPGGA,{0:HHmmss.ff},{1},{2},{3},{4},1,12,1.0,{5:0.0},M,{6:0.0},M,,",
                 DateTime.UtcNow, ToNmea(Math.Abs(latitude), 2), latitude < 0 ? "S" : "N",
                 ToNmea(Math.Abs(longitude), 3), longitude < 0 ? "W" : "E", altitude, geoidSeparation);
             byte sum = 0;

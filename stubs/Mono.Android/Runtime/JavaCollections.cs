@@ -43,7 +43,7 @@ namespace Android.Runtime
 
     public class JavaSet
     {
-        public static ICollection FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => (ICollection)JavaList.FromJniHandle(handle, transfer);
+        public static ICollection FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => JavaList.FromJniHandle(handle, transfer);
 
         public static IntPtr ToLocalJniHandle(IEnumerable items)
         {

@@ -122,7 +122,7 @@ namespace Android.Bluetooth
 
         public void Close() => device.Link.Close();
 
-        /// <summary>One direction of the socket over the device's link; a read waits for data and gives 0 once closed.</summary>
+        /// <summary>One direction of the socket over the device's link; a read waits for data and gives 0 if the link closes meanwhile; on a closed link it throws.</summary>
         class LinkStream : Stream
         {
             readonly DeviceLink link;
@@ -147,7 +147,7 @@ namespace Android.Bluetooth
             {
                 if (!link.IsOpen)
                     throw new Java.IO.IOException("bt socket closed, read return: -1");
-                return link.Read(buffer, offset, count, -1);
+                return link.Read(buffer, offset, count, System.Threading.Timeout.Infinite);
             }
 
             public override void Write(byte[] buffer, int offset, int count)

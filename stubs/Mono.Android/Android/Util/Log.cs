@@ -27,7 +27,7 @@ namespace Android.Util
 
         public static int WriteLine(LogPriority priority, string tag, string msg)
         {
-            string line = "VDIWEA"[(int)priority - 2] + "/" + tag + ": " + msg;
+            string line = "VDIWEA"[priority - LogPriority.Verbose] + "/" + tag + ": " + msg;
             Console.Error.WriteLine(line);
             return line.Length;
         }

@@ -60,20 +60,20 @@ namespace Java.Lang
             if (ReferenceEquals(this, obj))
                 return true;
             var java = JavaObject;
-            return obj is IJavaObject other && java != null && java != (object)this
+            return obj is IJavaObject other && java != null && java != this
                 && java.Equals(other.Handle == IntPtr.Zero ? null : JniHandles.FromHandle(other.Handle));
         }
 
         public override int GetHashCode()
         {
             var java = JavaObject;
-            return java != null && java != (object)this ? java.GetHashCode() : base.GetHashCode();
+            return java != null && java != this ? java.GetHashCode() : base.GetHashCode();
         }
 
         public override string ToString()
         {
             var java = JavaObject;
-            return java != null && java != (object)this ? java.ToString() : base.ToString();
+            return java != null && java != this ? java.ToString() : base.ToString();
         }
 
         public void Dispose()

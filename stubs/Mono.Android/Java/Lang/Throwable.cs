@@ -11,7 +11,7 @@ namespace Java.Lang
     {
         IntPtr handle;
 
-        public Throwable() : this((string)null) { }
+        public Throwable() : this(null) { }
 
         public Throwable(string message) : base(message)
         {
