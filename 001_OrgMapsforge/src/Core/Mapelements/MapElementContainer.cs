@@ -48,7 +48,7 @@ namespace Org.Mapsforge.Core.Mapelements
         }
 
         //
-        // The following are fields from: org.mapsforge.core.Mapelements.MapElementContainer
+        // The following are fields from: org.mapsforge.core.mapelements.MapElementContainer
         //
         [Register("display")]
         protected Display Display

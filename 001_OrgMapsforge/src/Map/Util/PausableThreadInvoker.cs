@@ -13,8 +13,8 @@ namespace Org.Mapsforge.Map.Util {
 		}
 
 		/// <summary>
-		/// Reports the invoker type so AfterRun takes its non-virtual branch and calls the Java
-		/// implementation.
+		/// Reports the invoker type so AfterRun and the other inherited calls make a plain virtual
+		/// call to the Java implementation.
 		/// </summary>
 		protected override Type ThresholdType {
 			get { return typeof (PausableThreadInvoker); }

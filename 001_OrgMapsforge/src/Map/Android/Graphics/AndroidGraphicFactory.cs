@@ -509,8 +509,7 @@ namespace Org.Mapsforge.Map.Android.Graphics
 			}
 			finally
 			{
-				// Both string references are released here, in the reverse order of their
-				// creation.
+				// Both string references are released here.
 				JNIEnv.DeleteLocalRef(nativeRelativePath);
 				JNIEnv.DeleteLocalRef(nativeSource);
 			}

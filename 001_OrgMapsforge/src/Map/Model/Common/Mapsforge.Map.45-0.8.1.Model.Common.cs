@@ -310,8 +310,8 @@ namespace Org.Mapsforge.Map.Model.Common {
 		}
 
 		/// <summary>
-		/// The callback path both Model and this invoker use, so a managed Persistable can be
-		/// restored from preferences when Java calls init.
+		/// The callback path of this invoker, so a managed Persistable can be restored from
+		/// preferences when Java calls init.
 		/// </summary>
 		static void n_Init_Lorg_mapsforge_map_model_common_PreferencesFacade_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
