@@ -223,10 +223,6 @@ namespace GpsChipConfigurator
                             seekbar1.Min = 0;
                         });
                     }
-                    else
-                    {
-                        _firstgpgga = null;
-                    }
                 }
                 Gpgga np = (Gpgga)item;
                 Activity?.RunOnUiThread(() =>
