@@ -296,6 +296,21 @@ namespace Tests
         }
 
         [Fact]
+        public void LogFilesThatCannotBeWrittenStopNoParsing()
+        {
+            Do("menu NMEA log", "menu UBX log");
+            Directory.CreateDirectory(Main.LogNameNmea); // each write of either log throws
+            Directory.CreateDirectory(Main.LogNameUBX);
+            var output = Output();
+            Open(); // the MON-VER reply alone fills the UBX log's batch
+            Until(() => Main.CountNmea > 28); // and two epochs the NMEA log's
+            Do("tap btnSleep", "wait 1500");
+            string epoch;
+            lock (output) epoch = Encoding.ASCII.GetString(output.Last(chunk => chunk[0] == '$'));
+            Assert.EndsWith(epoch.Replace("\r", ""), host.Ui(() => host.Find<TextView>("allNMEAtv").Text));
+        }
+
+        [Fact]
         public void PreferencesAreSavedAndTheMapPageUsesThemAtTheNextStart()
         {
             string maps = Directory.CreateDirectory(Path.Combine(data, "maps")).FullName;

@@ -1352,13 +1352,20 @@ namespace GpsChipConfigurator
                 return;
               }
               // Order for an accepted sentence: count it, show it in the NMEA view, parse it
-              // (which updates the check states and the map), then buffer it for the log.
-              CountNmea++;
-              frmtNmea?.AddMessageDlg?.Invoke(text3);
-              nmeadevice?.ParseSynced(text3);
-              AddNmeaMessageToLog(text3, false);
-              Length = 0;
-              isNMEA = false;
+              // (which updates the check states and the map), then buffer it for the log. The
+              // sentence is closed even when one of these throws.
+              try
+              {
+                CountNmea++;
+                frmtNmea?.AddMessageDlg?.Invoke(text3);
+                nmeadevice?.ParseSynced(text3);
+                AddNmeaMessageToLog(text3, false);
+              }
+              finally
+              {
+                Length = 0;
+                isNMEA = false;
+              }
             }
           }
 
@@ -1472,22 +1479,29 @@ namespace GpsChipConfigurator
               UBX_ck_b = data;
               UBX_AllDataBuffer[UBX_payload_counterAll] = data;
               UBX_payload_counterAll++;
-              // A frame is passed on only when both running checksum bytes match. Either way, the
-              // parser and ck_a/ck_b return to zero, ready for the next 0xB5.
-              if (ck_a == UBX_ck_a && ck_b == UBX_ck_b)
+              // A frame is passed on only when both running checksum bytes match. Either way, and
+              // even when passing it on throws, the parser and ck_a/ck_b return to zero, ready for
+              // the next 0xB5.
+              try
               {
-                CountUbx++;
-                frmUbx?.AddMessageDlg?.Invoke(UBX_AllDataBuffer);
-                ubxdevice?.ParseSynced(UBX_AllDataBuffer);
-                AddUbxMessageToLog(UBX_AllDataBuffer, false);
+                if (ck_a == UBX_ck_a && ck_b == UBX_ck_b)
+                {
+                  CountUbx++;
+                  frmUbx?.AddMessageDlg?.Invoke(UBX_AllDataBuffer);
+                  ubxdevice?.ParseSynced(UBX_AllDataBuffer);
+                  AddUbxMessageToLog(UBX_AllDataBuffer, false);
+                }
+                else
+                {
+                  Log.Info(TAG, "Error in UBX data ...");
+                }
               }
-              else
+              finally
               {
-                Log.Info(TAG, "Error in UBX data ...");
+                UBX_step = 0;
+                isUBX = false;
+                ck_a = 0; ck_b = 0;
               }
-              UBX_step = 0;
-              isUBX = false;
-              ck_a = 0; ck_b = 0;
               break;
           }
         }
