@@ -295,9 +295,17 @@ namespace Tests
             Assert.Contains(0x063E, classes); // CFG-GNSS
         }
 
-        [Fact]
-        public void LogFilesThatCannotBeWrittenStopNoParsing()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)] // through GpsPort, whose reader thread the exceptions reached
+        public void LogFilesThatCannotBeWrittenStopNoParsing(bool uart)
         {
+            if (uart)
+            {
+                string[] ports = null;
+                Until(() => (ports = Rows("spinnersSerialSelection").Select(r => ((TextView)r).Text).ToArray()).Contains(host.Uart.AppSidePath));
+                Do($"select spinnersSerialSelection {Array.IndexOf(ports, host.Uart.AppSidePath)}");
+            }
             Do("menu NMEA log", "menu UBX log");
             Directory.CreateDirectory(Main.LogNameNmea); // each write of either log throws
             Directory.CreateDirectory(Main.LogNameUBX);
@@ -307,7 +315,7 @@ namespace Tests
             Do("tap btnSleep", "wait 1500");
             string epoch;
             lock (output) epoch = Encoding.ASCII.GetString(output.Last(chunk => chunk[0] == '$'));
-            Assert.EndsWith(epoch.Replace("\r", ""), host.Ui(() => host.Find<TextView>("allNMEAtv").Text));
+            Assert.EndsWith(epoch.Replace("\r", ""), host.Ui(() => host.Find<TextView>("allNMEAtv").Text).Replace("\r", ""));
         }
 
         [Fact]

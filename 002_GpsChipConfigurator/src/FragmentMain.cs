@@ -1720,24 +1720,39 @@ namespace GpsChipConfigurator
 
     /// <summary>
     /// UART path. GpsPort delivers whole sentences, so the byte parser is bypassed but the same
-    /// view, parse and log steps follow.
+    /// view, parse and log steps follow. As there, an exception in them is swallowed, here so that
+    /// it does not end GpsPort's reader thread.
     /// </summary>
     void DataReceivedNmea(object sender, NmeaEventArgs e)
     {
-      CountNmea++;
-      AsynchronousSocketListener.Send(Encoding.ASCII.GetBytes(e.Text));
-      frmtNmea?.AddMessageDlg?.Invoke(e.Text);
-      nmeadevice?.ParseSynced(e.Text);
-      AddNmeaMessageToLog(e.Text, false);
+      try
+      {
+        CountNmea++;
+        AsynchronousSocketListener.Send(Encoding.ASCII.GetBytes(e.Text));
+        frmtNmea?.AddMessageDlg?.Invoke(e.Text);
+        nmeadevice?.ParseSynced(e.Text);
+        AddNmeaMessageToLog(e.Text, false);
+      }
+      catch (Exception ex)
+      {
+
+      }
     }
 
     void DataReceivedUbx(object sender, UbxEventArgs e)
     {
-      CountUbx++;
-      AsynchronousSocketListener.Send(e.Data);
-      frmUbx?.AddMessageDlg?.Invoke(e.Data);
-      ubxdevice?.ParseSynced(e.Data);
-      AddUbxMessageToLog(e.Data, false);
+      try
+      {
+        CountUbx++;
+        AsynchronousSocketListener.Send(e.Data);
+        frmUbx?.AddMessageDlg?.Invoke(e.Data);
+        ubxdevice?.ParseSynced(e.Data);
+        AddUbxMessageToLog(e.Data, false);
+      }
+      catch (Exception ex)
+      {
+
+      }
     }
 
     private OsmPoint? LastOsmPoint { get; set; }
