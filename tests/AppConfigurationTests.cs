@@ -66,6 +66,14 @@ namespace Tests
             Until(() => Main.MonVer != null && Main.GnssConfig != null);
         }
 
+        /// <summary>Chooses the UART device in the port list once it is listed.</summary>
+        void SelectUart()
+        {
+            string[] ports = null;
+            Until(() => (ports = Rows("spinnersSerialSelection").Select(r => ((TextView)r).Text).ToArray()).Contains(host.Uart.AppSidePath));
+            Do($"select spinnersSerialSelection {Array.IndexOf(ports, host.Uart.AppSidePath)}");
+        }
+
         byte[][] SentSince(int mark) => host.Receiver.ReceivedFrames.Skip(mark).ToArray();
 
         /// <summary>What the receiver sends from now on, one chunk a reply or navigation epoch.</summary>
@@ -206,9 +214,8 @@ namespace Tests
         public void UartDeviceGivesTheSameDataFlowThroughGpsPort()
         {
             Assert.NotNull(host.Uart);
-            string[] ports = null;
-            Until(() => (ports = Rows("spinnersSerialSelection").Select(r => ((TextView)r).Text).ToArray()).Contains(host.Uart.AppSidePath));
-            Do($"select spinnersSerialSelection {Array.IndexOf(ports, host.Uart.AppSidePath)}", "select spinnersSpeed 2", "select spinnersHz 1");
+            SelectUart();
+            Do("select spinnersSpeed 2", "select spinnersHz 1");
             Open();
             Until(() => Main.CountNmea > 14 && Main.CountUbx > 2);
             Assert.Equal(38400, host.Receiver.BaudRate);
@@ -301,11 +308,7 @@ namespace Tests
         public void LogFilesThatCannotBeWrittenStopNoParsing(bool uart)
         {
             if (uart)
-            {
-                string[] ports = null;
-                Until(() => (ports = Rows("spinnersSerialSelection").Select(r => ((TextView)r).Text).ToArray()).Contains(host.Uart.AppSidePath));
-                Do($"select spinnersSerialSelection {Array.IndexOf(ports, host.Uart.AppSidePath)}");
-            }
+                SelectUart();
             Do("menu NMEA log", "menu UBX log");
             Directory.CreateDirectory(Main.LogNameNmea); // each write of either log throws
             Directory.CreateDirectory(Main.LogNameUBX);
